@@ -63,7 +63,6 @@ namespace Cysazo
             this.txtDescription.Name = "txtDescription";
             this.txtDescription.Size = new System.Drawing.Size(225, 23);
             this.txtDescription.TabIndex = 2;
-            this.txtDescription.Visible = false;
             // 
             // selImpact
             // 
