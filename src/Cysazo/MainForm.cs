@@ -1,4 +1,5 @@
 using PelreTia;
+using Quarevel;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -18,7 +19,10 @@ namespace Cysazo
 
         public bool DataChanged;
 
+        public ConservationValuesForm frmConservationValues;
         public ForestCharacteristicsForm frmForestCharacteristics;
+        public RiskReductionByValueForm frmRiskReductionByValue;
+        public PriorityConservationValuesForm frmPriorityConservationValues;
         public Quarevel.PlanningFrameworkForm frmPlanningFramework;
 
         public MainForm()
@@ -35,22 +39,46 @@ namespace Cysazo
             MainMenuStrip = menu;
 
             lstSteps.Dock = DockStyle.Left;
-            lstSteps.Width = 220;
+            lstSteps.Width = 260;
             lstSteps.IntegralHeight = false;
             lstSteps.Font = new Font("Verdana", 9.75F);
             Controls.Add(lstSteps);
             Controls.Add(menu);
 
+            AddStep("Conservation values", frmConservationValues = new ConservationValuesForm());
             AddStep("Forest characteristics", frmForestCharacteristics = new ForestCharacteristicsForm());
+            AddStep("Risk reduction by conservation value", frmRiskReductionByValue = new RiskReductionByValueForm());
+            AddStep("Priority conservation values", frmPriorityConservationValues = new PriorityConservationValuesForm());
             AddStep("Project activities", frmPlanningFramework = new Quarevel.PlanningFrameworkForm());
+            frmConservationValues.ConservationValueAdded += ConservationValueAdded;
 
-            lstSteps.SelectedIndexChanged += delegate { ShowStep(lstSteps.SelectedIndex); };
+            lstSteps.SelectedIndexChanged += delegate { ShowStep(steps[lstSteps.SelectedIndex]); };
         }
 
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
             lstSteps.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// Hands a new conservation value to each step that keeps a control per value.
+        /// </summary>
+        private void ConservationValueAdded(object sender, EventArgs e)
+        {
+            var cv = (ConservationValueControl)sender;
+            frmRiskReductionByValue.AddConservationValue(cv);
+            frmPriorityConservationValues.AddConservationValue(cv);
+        }
+
+        public List<ConservationValueControl> GetPriorityEcosystems()
+        {
+            return frmPriorityConservationValues.GetChosenConservationValues();
+        }
+
+        public List<int> GetPriorityEcosystemIndexes()
+        {
+            return frmPriorityConservationValues.GetChosenIndexes();
         }
 
         private void AddStep(string title, Form step)
@@ -65,15 +93,15 @@ namespace Cysazo
         /// <summary>
         /// Hides every other step and shows this one maximized; showing raises its VisibleChanged.
         /// </summary>
-        public void ShowStep(int index)
+        public void ShowStep(Form step)
         {
-            for (int i = 0; i < steps.Count; i++)
+            foreach (Form other in steps)
             {
-                if (i != index) steps[i].Hide();
+                if (other != step) other.Hide();
             }
-            steps[index].Show();
-            steps[index].WindowState = FormWindowState.Maximized;
-            if (lstSteps.SelectedIndex != index) lstSteps.SelectedIndex = index;
+            step.Show();
+            step.WindowState = FormWindowState.Maximized;
+            lstSteps.SelectedIndex = steps.IndexOf(step);
         }
 
         public LanguageEnum GetCurrentLanguage()

@@ -35,6 +35,25 @@ namespace Cysazo.Tests
             return parent.Controls.OfType<Button>().First(b => b.Text == text);
         }
 
+        /// <summary>
+        /// Runs the action, closing each message box it shows; returns how many it showed.
+        /// </summary>
+        public static int DismissMessages(Action action)
+        {
+            int seen = 0;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (f.GetType().Name.Contains("MessageBox")) { seen++; f.Close(); }
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+            return seen;
+        }
+
         /// <summary>Calls a control's own private event handler, as its click would.</summary>
         public static void Raise(object target, string handler)
         {
@@ -49,7 +68,7 @@ namespace Cysazo.Tests
         public void ForestCharacteristicsRowShowsPickedImpact()
         {
             var mf = Ui.Start();
-            mf.ShowStep(0);
+            mf.ShowStep(mf.frmForestCharacteristics);
             var rows = mf.frmForestCharacteristics.GetEntryRows();
             Assert.Equal(Enum.GetValues(typeof(ForestCharacteristicEnum)).Cast<ForestCharacteristicEnum>().ToArray(), rows.Select(r => r.ForestCharacteristicType).ToArray());
             var row = rows[1];
@@ -66,7 +85,7 @@ namespace Cysazo.Tests
         {
             var mf = Ui.Start();
             var step = mf.frmPlanningFramework;
-            mf.ShowStep(1);
+            mf.ShowStep(step);
             Ui.Button(step, "Add activity").PerformClick();
             Ui.Button(step, "Add activity").PerformClick();
             var controls = step.GetActivityControls();

@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Cysazo
+{
+    /// <summary>
+    /// Step form with a check box per conservation value, ticked for the priority ones.
+    /// </summary>
+    public class PriorityConservationValuesForm : Form
+    {
+        private readonly List<ConservationValueControl> cv_list = new List<ConservationValueControl>();
+        private readonly List<CheckBox> boxes = new List<CheckBox>();
+
+        public PriorityConservationValuesForm()
+        {
+            Text = "Priority conservation values";
+            Controls.Add(new Label { Text = Text, AutoSize = true, Font = new Font("Verdana", 14F), Left = CysazoTools.LeftMargin, Top = 10 });
+            VisibleChanged += delegate { if (Visible) RefreshBoxes(); };
+        }
+
+        public void AddConservationValue(ConservationValueControl cv)
+        {
+            var box = new CheckBox { AutoSize = true, Left = CysazoTools.LeftMargin };
+            cv_list.Add(cv);
+            boxes.Add(box);
+            Controls.Add(box);
+            ((MainForm)MdiParent).AddDataChangeEvent(box);
+            cv.ConservationValueRemoved += delegate
+            {
+                int i = cv_list.IndexOf(cv);
+                cv_list.RemoveAt(i);
+                boxes.RemoveAt(i);
+                Controls.Remove(box);
+                RefreshBoxes();
+            };
+            RefreshBoxes();
+        }
+
+        private void RefreshBoxes()
+        {
+            for (int i = 0; i < boxes.Count; i++)
+            {
+                boxes[i].Text = cv_list[i].ReferenceName;
+                boxes[i].Top = 60 + 30 * i + AutoScrollPosition.Y;
+            }
+        }
+
+        public List<int> GetChosenIndexes()
+        {
+            var chosen = new List<int>();
+            for (int i = 0; i < boxes.Count; i++)
+            {
+                if (boxes[i].Checked) chosen.Add(i);
+            }
+            return chosen;
+        }
+
+        public List<ConservationValueControl> GetChosenConservationValues()
+        {
+            return GetChosenIndexes().ConvertAll(i => cv_list[i]);
+        }
+    }
+}
