@@ -20,7 +20,10 @@ namespace Cysazo
         public bool DataChanged;
 
         public ConservationValuesForm frmConservationValues;
+        public LivelihoodResourcesForm frmLivelihoodResources;
         public ForestCharacteristicsForm frmForestCharacteristics;
+        public ParkLivelihoodsForm frmParkLivelihoods;
+        public BenefitsRankingForm frmBenefitsRanking;
         public RiskReductionByValueForm frmRiskReductionByValue;
         public PriorityConservationValuesForm frmPriorityConservationValues;
         public Quarevel.PlanningFrameworkForm frmPlanningFramework;
@@ -30,6 +33,7 @@ namespace Cysazo
             Text = "Climate risk review";
             IsMdiContainer = true;
             ClientSize = new Size(1280, 800);
+            WindowState = FormWindowState.Maximized;
 
             var menu = new MenuStrip();
             var languageMenu = new ToolStripMenuItem("Language");
@@ -46,7 +50,10 @@ namespace Cysazo
             Controls.Add(menu);
 
             AddStep("Conservation values", frmConservationValues = new ConservationValuesForm());
+            AddStep("Livelihood resources", frmLivelihoodResources = new LivelihoodResourcesForm());
             AddStep("Forest characteristics", frmForestCharacteristics = new ForestCharacteristicsForm());
+            AddStep("Contributions", frmParkLivelihoods = new ParkLivelihoodsForm());
+            AddStep("Benefits ranking", frmBenefitsRanking = new BenefitsRankingForm());
             AddStep("Risk reduction by conservation value", frmRiskReductionByValue = new RiskReductionByValueForm());
             AddStep("Priority conservation values", frmPriorityConservationValues = new PriorityConservationValuesForm());
             AddStep("Project activities", frmPlanningFramework = new Quarevel.PlanningFrameworkForm());
@@ -67,6 +74,7 @@ namespace Cysazo
         private void ConservationValueAdded(object sender, EventArgs e)
         {
             var cv = (ConservationValueControl)sender;
+            frmParkLivelihoods.AddConservationValue(cv);
             frmRiskReductionByValue.AddConservationValue(cv);
             frmPriorityConservationValues.AddConservationValue(cv);
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Cysazo
@@ -8,15 +7,13 @@ namespace Cysazo
     /// <summary>
     /// Step form with a check box per conservation value, ticked for the priority ones.
     /// </summary>
-    public class PriorityConservationValuesForm : Form
+    public class PriorityConservationValuesForm : StepForm
     {
         private readonly List<ConservationValueControl> cv_list = new List<ConservationValueControl>();
         private readonly List<CheckBox> boxes = new List<CheckBox>();
 
-        public PriorityConservationValuesForm()
+        public PriorityConservationValuesForm() : base("Priority conservation values")
         {
-            Text = "Priority conservation values";
-            Controls.Add(new Label { Text = Text, AutoSize = true, Font = new Font("Verdana", 14F), Left = CysazoTools.LeftMargin, Top = 10 });
             VisibleChanged += delegate { if (Visible) RefreshBoxes(); };
         }
 
@@ -26,7 +23,7 @@ namespace Cysazo
             cv_list.Add(cv);
             boxes.Add(box);
             Controls.Add(box);
-            ((MainForm)MdiParent).AddDataChangeEvent(box);
+            Main.AddDataChangeEvent(box);
             cv.ConservationValueRemoved += delegate
             {
                 int i = cv_list.IndexOf(cv);

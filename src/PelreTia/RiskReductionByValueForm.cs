@@ -1,7 +1,6 @@
 using Cysazo;
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace PelreTia
@@ -9,15 +8,13 @@ namespace PelreTia
     /// <summary>
     /// Step form with, per conservation value, a RevisedCO and a RiskReductionControl side by side.
     /// </summary>
-    public class RiskReductionByValueForm : Form, Ilocalizable
+    public class RiskReductionByValueForm : StepForm, Ilocalizable
     {
         private readonly List<RevisedCO> revised_list = new List<RevisedCO>();
         private readonly List<RiskReductionControl> rr_list = new List<RiskReductionControl>();
 
-        public RiskReductionByValueForm()
+        public RiskReductionByValueForm() : base("Risk reduction by conservation value")
         {
-            Text = "Risk reduction by conservation value";
-            Controls.Add(new Label { Text = Text, AutoSize = true, Font = new Font("Verdana", 14F), Left = CysazoTools.LeftMargin, Top = 10 });
             VisibleChanged += delegate { if (Visible) ResetControls(); };
         }
 
@@ -31,8 +28,8 @@ namespace PelreTia
             rr_list.Add(rr);
             Controls.Add(revised);
             Controls.Add(rr);
-            ((MainForm)MdiParent).AddDataChangeEvent(revised);
-            ((MainForm)MdiParent).AddDataChangeEvent(rr);
+            Main.AddDataChangeEvent(revised);
+            Main.AddDataChangeEvent(rr);
             ResetControls();
         }
 

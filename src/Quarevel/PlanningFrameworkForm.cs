@@ -2,7 +2,6 @@ using Cysazo;
 using PelreTia;
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Quarevel
@@ -11,20 +10,13 @@ namespace Quarevel
     /// Step form for the project activities: an Add button and one ActivityControl per activity,
     /// stacked in order.
     /// </summary>
-    public class PlanningFrameworkForm : Form, IHasActivityControl
+    public class PlanningFrameworkForm : StepForm, IHasActivityControl
     {
         private readonly List<ActivityControl> activity_list = new List<ActivityControl>();
-        private readonly Label labelTitle;
-        private readonly Button btnAdd;
 
-        public PlanningFrameworkForm()
+        public PlanningFrameworkForm() : base("Project activities")
         {
-            Text = "Project activities";
-            labelTitle = new Label { Text = Text, AutoSize = true, Font = new Font("Verdana", 14F), Left = CysazoTools.LeftMargin, Top = 10 };
-            btnAdd = new Button { Text = "Add activity", Width = 150, Left = CysazoTools.LeftMargin, Top = 45 };
-            btnAdd.Click += delegate { AddActivityControl(new ActivityControl()); };
-            Controls.Add(labelTitle);
-            Controls.Add(btnAdd);
+            AddButton("Add activity", delegate { AddActivityControl(new ActivityControl()); });
         }
 
         public void AddActivityControl(ActivityControl c)
@@ -32,7 +24,7 @@ namespace Quarevel
             c.ActivityRemoved += ActivityRemoved;
             activity_list.Add(c);
             Controls.Add(c);
-            ((MainForm)MdiParent).AddDataChangeEvent(c);
+            Main.AddDataChangeEvent(c);
             RepositionControls();
         }
 
@@ -49,22 +41,18 @@ namespace Quarevel
         {
             activity_list.Remove((ActivityControl)sender);
             Controls.Remove((ActivityControl)sender);
-            ((MainForm)MdiParent).DataChanged = true;
+            Main.DataChanged = true;
             RepositionControls();
         }
 
         private void RepositionControls()
         {
-            int top = btnAdd.Bottom + 10 + AutoScrollPosition.Y;
             for (int i = 0; i < activity_list.Count; i++)
             {
-                var c = activity_list[i];
-                c.Left = CysazoTools.LeftMargin + AutoScrollPosition.X;
-                c.Top = top;
-                c.ActivityLabel = "Project activity " + (i + 1).ToString();
-                c.ShowDivider = i < activity_list.Count - 1;
-                top = c.Bottom + 10;
+                activity_list[i].ActivityLabel = "Project activity " + (i + 1).ToString();
+                activity_list[i].ShowDivider = i < activity_list.Count - 1;
             }
+            Stack(activity_list, 80);
         }
 
         public List<ActivityControl> GetActivityControls()
