@@ -24,6 +24,10 @@ namespace Cysazo
         public ForestCharacteristicsForm frmForestCharacteristics;
         public ParkLivelihoodsForm frmParkLivelihoods;
         public BenefitsRankingForm frmBenefitsRanking;
+        public HazardsForm frmHazards;
+        public CombinedRiskForm frmCombinedRisk;
+        public ExistingResponsesForm frmExistingResponses;
+        public HazardRiskReductionForm frmHazardRiskReduction;
         public RiskReductionByValueForm frmRiskReductionByValue;
         public PriorityConservationValuesForm frmPriorityConservationValues;
         public Quarevel.PlanningFrameworkForm frmPlanningFramework;
@@ -54,10 +58,15 @@ namespace Cysazo
             AddStep("Forest characteristics", frmForestCharacteristics = new ForestCharacteristicsForm());
             AddStep("Contributions", frmParkLivelihoods = new ParkLivelihoodsForm());
             AddStep("Benefits ranking", frmBenefitsRanking = new BenefitsRankingForm());
+            AddStep("Hazards", frmHazards = new HazardsForm());
+            AddStep("Combined risk", frmCombinedRisk = new CombinedRiskForm());
+            AddStep("Existing responses", frmExistingResponses = new ExistingResponsesForm());
+            AddStep("Risk reduction", frmHazardRiskReduction = new HazardRiskReductionForm());
             AddStep("Risk reduction by conservation value", frmRiskReductionByValue = new RiskReductionByValueForm());
             AddStep("Priority conservation values", frmPriorityConservationValues = new PriorityConservationValuesForm());
             AddStep("Project activities", frmPlanningFramework = new Quarevel.PlanningFrameworkForm());
             frmConservationValues.ConservationValueAdded += ConservationValueAdded;
+            frmHazards.HazardAdded += HazardAdded;
 
             lstSteps.SelectedIndexChanged += delegate { ShowStep(steps[lstSteps.SelectedIndex]); };
         }
@@ -77,6 +86,17 @@ namespace Cysazo
             frmParkLivelihoods.AddConservationValue(cv);
             frmRiskReductionByValue.AddConservationValue(cv);
             frmPriorityConservationValues.AddConservationValue(cv);
+        }
+
+        /// <summary>
+        /// Hands a new hazard to each step that keeps a control per hazard.
+        /// </summary>
+        private void HazardAdded(object sender, EventArgs e)
+        {
+            var hazard = (HazardControl)sender;
+            frmCombinedRisk.AddHazard(hazard);
+            frmExistingResponses.AddHazard(hazard);
+            frmHazardRiskReduction.AddHazard(hazard);
         }
 
         public List<ConservationValueControl> GetPriorityEcosystems()

@@ -62,7 +62,7 @@ namespace PelreTia
 		public void RefreshRows(int count)
 		{
 			var controls = new List<List<object>>();
-			string[] names = { "lblCombinedImpacts", "COReduce", "RR", "txtNotes" };
+			string[] names = { "lblCombinedImpacts", "labelExistAltResponse", "COReduce", "RR", "txtNotes" };
 
 			//determine current y
 			int Y = 0;
