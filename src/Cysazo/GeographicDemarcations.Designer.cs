@@ -31,6 +31,7 @@ namespace Cysazo
         System.Windows.Forms.Label label5;
         public System.Windows.Forms.TextBox txtDescription1;
         System.Windows.Forms.Label label16;
+        public System.Windows.Forms.TextBox txtProjectName;
 
         System.Windows.Forms.Button btnAdd;
 
@@ -79,6 +80,7 @@ namespace Cysazo
             this.txtDescription1 = new System.Windows.Forms.TextBox();
             this.label16 = new System.Windows.Forms.Label();
             this.btnAdd = new System.Windows.Forms.Button();
+            this.txtProjectName = new System.Windows.Forms.TextBox();
             this.lineTop = new Microsoft.VisualBasic.PowerPacks.LineShape();
             this.shapeContainer1 = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
             this.SuspendLayout();
@@ -205,6 +207,11 @@ namespace Cysazo
             this.label16.ForeColor = System.Drawing.Color.Black;
             this.label16.Name = "label16";
             // 
+            // txtProjectName
+            // 
+            resources.ApplyResources(this.txtProjectName, "txtProjectName");
+            this.txtProjectName.Name = "txtProjectName";
+            // 
             // btnAdd
             // 
             resources.ApplyResources(this.btnAdd, "btnAdd");
@@ -229,6 +236,7 @@ namespace Cysazo
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.txtProjectName);
             this.Controls.Add(this.btnAdd);
             this.Controls.Add(this.label16);
             this.Controls.Add(this.label18);

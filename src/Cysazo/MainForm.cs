@@ -19,6 +19,7 @@ namespace Cysazo
 
         public bool DataChanged;
 
+        public GeographicDemarcations frmProjectInformation;
         public ConservationValuesForm frmConservationValues;
         public LivelihoodResourcesForm frmLivelihoodResources;
         public ForestCharacteristicsForm frmForestCharacteristics;
@@ -31,6 +32,8 @@ namespace Cysazo
         public RiskReductionByValueForm frmRiskReductionByValue;
         public PriorityConservationValuesForm frmPriorityConservationValues;
         public Quarevel.PlanningFrameworkForm frmPlanningFramework;
+        public ProjectImplicationsForm frmProjectImplications;
+        public ReviseProjectActivitiesForm frmReviseProjectActivities;
 
         public MainForm()
         {
@@ -53,6 +56,7 @@ namespace Cysazo
             Controls.Add(lstSteps);
             Controls.Add(menu);
 
+            AddStep("Project information", frmProjectInformation = new GeographicDemarcations());
             AddStep("Conservation values", frmConservationValues = new ConservationValuesForm());
             AddStep("Livelihood resources", frmLivelihoodResources = new LivelihoodResourcesForm());
             AddStep("Forest characteristics", frmForestCharacteristics = new ForestCharacteristicsForm());
@@ -65,6 +69,8 @@ namespace Cysazo
             AddStep("Risk reduction by conservation value", frmRiskReductionByValue = new RiskReductionByValueForm());
             AddStep("Priority conservation values", frmPriorityConservationValues = new PriorityConservationValuesForm());
             AddStep("Project activities", frmPlanningFramework = new Quarevel.PlanningFrameworkForm());
+            AddStep("Project implications", frmProjectImplications = new ProjectImplicationsForm());
+            AddStep("Revise project activities", frmReviseProjectActivities = new ReviseProjectActivitiesForm());
             frmConservationValues.ConservationValueAdded += ConservationValueAdded;
             frmHazards.HazardAdded += HazardAdded;
 
@@ -86,6 +92,7 @@ namespace Cysazo
             frmParkLivelihoods.AddConservationValue(cv);
             frmRiskReductionByValue.AddConservationValue(cv);
             frmPriorityConservationValues.AddConservationValue(cv);
+            frmReviseProjectActivities.AddActivityRow(cv);
         }
 
         /// <summary>

@@ -25,10 +25,12 @@ namespace Microsoft.VisualBasic.PowerPacks
 
         protected void Invalidate()
         {
-            if (Parent != null) Parent.Invalidate();
+            if (Parent != null) Parent.FitShapes();
         }
 
         internal abstract void Draw(Graphics g);
+
+        internal abstract Rectangle Bounds { get; }
 
         internal abstract bool HitTest(Point p);
 
@@ -50,6 +52,11 @@ namespace Microsoft.VisualBasic.PowerPacks
         internal override void Draw(Graphics g)
         {
             g.DrawLine(SystemPens.ControlDark, _x1, _y1, _x2, _y2);
+        }
+
+        internal override Rectangle Bounds
+        {
+            get { return Rectangle.FromLTRB(Math.Min(_x1, _x2), Math.Min(_y1, _y2), Math.Max(_x1, _x2) + 1, Math.Max(_y1, _y2) + 1); }
         }
 
         internal override bool HitTest(Point p)
@@ -85,28 +92,42 @@ namespace Microsoft.VisualBasic.PowerPacks
                 s.Parent = _owner;
                 _shapes.Add(s);
             }
-            _owner.Invalidate();
+            _owner.FitShapes();
         }
     }
 
     /// <summary>
-    /// Fills its parent behind the other controls and draws its shapes on it.
+    /// Draws its shapes, given in its parent's coordinates. It covers only the shapes' bounds,
+    /// so the parent's other controls, in front of it or behind, stay in view.
     /// </summary>
     public class ShapeContainer : UserControl
     {
+        private Point origin;
+
         public ShapeContainer()
         {
             Shapes = new ShapeCollection(this);
-            Dock = DockStyle.Fill;
             Margin = new Padding(0);
             DoubleBuffered = true;
+            Size = Size.Empty;
         }
 
         public ShapeCollection Shapes { get; private set; }
 
+        internal void FitShapes()
+        {
+            Rectangle area = Rectangle.Empty;
+            foreach (Shape s in Shapes.Items)
+                if (s.Visible) area = area.IsEmpty ? s.Bounds : Rectangle.Union(area, s.Bounds);
+            origin = area.Location;
+            Bounds = area;
+            Invalidate();
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            e.Graphics.TranslateTransform(-origin.X, -origin.Y);
             foreach (Shape s in Shapes.Items)
                 if (s.Visible) s.Draw(e.Graphics);
         }
@@ -114,8 +135,9 @@ namespace Microsoft.VisualBasic.PowerPacks
         protected override void OnMouseClick(MouseEventArgs e)
         {
             base.OnMouseClick(e);
+            var p = new Point(e.X + origin.X, e.Y + origin.Y);
             foreach (Shape s in Shapes.Items)
-                if (s.Visible && s.HitTest(e.Location)) s.RaiseClick();
+                if (s.Visible && s.HitTest(p)) s.RaiseClick();
         }
     }
 }

@@ -9,6 +9,7 @@ namespace Cysazo.Tests
     {
         static ConservationValueControl Add(MainForm mf, string name)
         {
+            mf.ShowStep(mf.frmConservationValues);
             Ui.Button(mf.frmConservationValues, "Add conservation value").PerformClick();
             var cv = mf.frmConservationValues.GetConservationValues().Last();
             cv.ResourceName = name;
