@@ -34,6 +34,13 @@ namespace Cysazo
         public Quarevel.PlanningFrameworkForm frmPlanningFramework;
         public ProjectImplicationsForm frmProjectImplications;
         public ReviseProjectActivitiesForm frmReviseProjectActivities;
+        public NewActivitiesForm frmNewActivities;
+        public EvaluateNewActivities1 frmEvaluateNewActivities1;
+        public EvaluateNewActivities2 frmEvaluateNewActivities2;
+        public OpportunitiesAndBarriersForm frmOpportunitiesAndBarriers;
+        public PlanningAndImplementationForm frmPlanningAndImplementation;
+        public MonitoringAndEvaluationForm frmMonitoringAndEvaluation;
+        public MitigationForm frmMitigation;
 
         public MainForm()
         {
@@ -71,6 +78,13 @@ namespace Cysazo
             AddStep("Project activities", frmPlanningFramework = new Quarevel.PlanningFrameworkForm());
             AddStep("Project implications", frmProjectImplications = new ProjectImplicationsForm());
             AddStep("Revise project activities", frmReviseProjectActivities = new ReviseProjectActivitiesForm());
+            AddStep("New activities", frmNewActivities = new NewActivitiesForm());
+            AddStep("Evaluation criteria", frmEvaluateNewActivities1 = new EvaluateNewActivities1());
+            AddStep("Evaluate new activities", frmEvaluateNewActivities2 = new EvaluateNewActivities2());
+            AddStep("Opportunities and barriers", frmOpportunitiesAndBarriers = new OpportunitiesAndBarriersForm());
+            AddStep("Planning and implementation", frmPlanningAndImplementation = new PlanningAndImplementationForm());
+            AddStep("Monitoring and evaluation", frmMonitoringAndEvaluation = new MonitoringAndEvaluationForm());
+            AddStep("Mitigation", frmMitigation = new MitigationForm());
             frmConservationValues.ConservationValueAdded += ConservationValueAdded;
             frmHazards.HazardAdded += HazardAdded;
 
@@ -114,6 +128,23 @@ namespace Cysazo
         public List<int> GetPriorityEcosystemIndexes()
         {
             return frmPriorityConservationValues.GetChosenIndexes();
+        }
+
+        /// <summary>
+        /// The names of the new activities ticked for evaluation.
+        /// </summary>
+        public List<string> GetChosenNewActivityNames()
+        {
+            var details = frmNewActivities.GetActivityDetails();
+            return frmEvaluateNewActivities2.selectActivitiesRow.GetCheckedActivities().FindAll(i => i < details.Count).ConvertAll(i => details[i].Title);
+        }
+
+        /// <summary>
+        /// The revised activities written in the revision row of step "Revise project activities".
+        /// </summary>
+        public List<string> GetRevisedActivityNames()
+        {
+            return frmReviseProjectActivities.GetRevisions().FindAll(r => r.Length > 0);
         }
 
         private void AddStep(string title, Form step)
