@@ -57,8 +57,12 @@ namespace Cysazo.Tests
         /// <summary>Calls a control's own private event handler, as its click would.</summary>
         public static void Raise(object target, string handler)
         {
-            target.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(target, new object[] { target, EventArgs.Empty });
+            MethodInfo method = null;
+            for (var type = target.GetType(); method == null; type = type.BaseType)
+            {
+                method = type.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
+            }
+            method.Invoke(target, new object[] { target, EventArgs.Empty });
         }
     }
 
