@@ -41,6 +41,7 @@ namespace Cysazo
         public PlanningAndImplementationForm frmPlanningAndImplementation;
         public MonitoringAndEvaluationForm frmMonitoringAndEvaluation;
         public MitigationForm frmMitigation;
+        public ReportForm frmReports;
 
         public MainForm()
         {
@@ -85,6 +86,7 @@ namespace Cysazo
             AddStep("Planning and implementation", frmPlanningAndImplementation = new PlanningAndImplementationForm());
             AddStep("Monitoring and evaluation", frmMonitoringAndEvaluation = new MonitoringAndEvaluationForm());
             AddStep("Mitigation", frmMitigation = new MitigationForm());
+            AddStep("Reports", frmReports = new ReportForm());
             frmConservationValues.ConservationValueAdded += ConservationValueAdded;
             frmHazards.HazardAdded += HazardAdded;
 
