@@ -2,6 +2,7 @@ using Cysazo;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace PelreTia
@@ -13,6 +14,7 @@ namespace PelreTia
     {
         private readonly Label lblHazardName = new Label { Left = 10, Top = 5, AutoSize = true, Font = new Font("Verdana", 9.75F, FontStyle.Bold) };
         private readonly Dictionary<ConservationValueControl, TextBox> responses = new Dictionary<ConservationValueControl, TextBox>();
+        private readonly Dictionary<ConservationValueControl, Label> labels = new Dictionary<ConservationValueControl, Label>();
         private readonly List<TextBox> ordered = new List<TextBox>();
 
         public event EventHandler ParentControlRemoved;
@@ -32,8 +34,13 @@ namespace PelreTia
         /// </summary>
         public void RefreshValues(List<ConservationValueControl> values)
         {
-            Controls.Clear();
-            Controls.Add(lblHazardName);
+            foreach (var gone in responses.Keys.Where(cv => !values.Contains(cv)).ToList())
+            {
+                Controls.Remove(responses[gone]);
+                Controls.Remove(labels[gone]);
+                responses.Remove(gone);
+                labels.Remove(gone);
+            }
             ordered.Clear();
             int top = 30;
             foreach (var cv in values)
@@ -43,10 +50,12 @@ namespace PelreTia
                 {
                     responses[cv] = box = new TextBox { Left = 270, Width = 700, Height = 40, Multiline = true };
                     box.TextChanged += delegate { OnTextChanged(EventArgs.Empty); };
+                    labels[cv] = new Label { Left = 10, Width = 250 };
+                    Controls.Add(labels[cv]);
+                    Controls.Add(box);
                 }
-                Controls.Add(new Label { Text = cv.ReferenceName, Left = 10, Top = top, Width = 250 });
-                Controls.Add(box);
-                box.Top = top;
+                labels[cv].Text = cv.ReferenceName;
+                labels[cv].Top = box.Top = top;
                 top = box.Bottom + 5;
                 ordered.Add(box);
             }

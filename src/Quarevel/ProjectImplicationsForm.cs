@@ -2,6 +2,7 @@ using Cysazo;
 using PelreTia;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Quarevel
@@ -12,39 +13,43 @@ namespace Quarevel
     public class ProjectImplicationsForm : StepForm, IHasReport
     {
         private readonly Dictionary<ActivityControl, ActivityImplicationRow> rows = new Dictionary<ActivityControl, ActivityImplicationRow>();
-        private readonly List<ActivityImplicationRow> ordered = new List<ActivityImplicationRow>();
 
         public ProjectImplicationsForm() : base("Project implications")
         {
-            VisibleChanged += delegate { if (Visible) SyncRows(); };
+            VisibleChanged += delegate { if (Visible) Stack(SyncRows(), 60); };
         }
 
         /// <summary>
-        /// Brings the rows in line with the project activities; a row keeps what was typed in it.
+        /// The rows of the project activities, in their order: a row keeps what was typed in it,
+        /// and the row of a removed activity goes.
         /// </summary>
-        private void SyncRows()
+        private List<ActivityImplicationRow> SyncRows()
         {
-            foreach (var row in ordered) Controls.Remove(row);
-            ordered.Clear();
-            foreach (var activity in Main.frmPlanningFramework.GetActivityControls())
+            var activities = Main.frmPlanningFramework.GetActivityControls();
+            foreach (var gone in rows.Keys.Where(a => !activities.Contains(a)).ToList())
+            {
+                Controls.Remove(rows[gone]);
+                rows.Remove(gone);
+            }
+            var ordered = new List<ActivityImplicationRow>();
+            foreach (var activity in activities)
             {
                 ActivityImplicationRow row;
                 if (!rows.TryGetValue(activity, out row))
                 {
                     rows[activity] = row = new ActivityImplicationRow(activity);
+                    Controls.Add(row);
                     Main.AddDataChangeEvent(row);
                 }
                 row.lblName.Text = activity.Activity;
                 ordered.Add(row);
-                Controls.Add(row);
             }
-            Stack(ordered, 60);
+            return ordered;
         }
 
         public List<ActivityImplicationRow> GetActivityImplications()
         {
-            SyncRows();
-            return new List<ActivityImplicationRow>(ordered);
+            return SyncRows();
         }
 
         public List<ActivityImplicationRow> GetRelevantAIControls()
