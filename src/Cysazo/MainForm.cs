@@ -3,6 +3,7 @@ using Quarevel;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Cysazo
@@ -146,7 +147,9 @@ namespace Cysazo
         /// </summary>
         public List<string> GetRevisedActivityNames()
         {
-            return frmReviseProjectActivities.GetRevisions().FindAll(r => r.Length > 0);
+            int count = Math.Min(frmPlanningFramework.GetProjectDetails().Count, 10);
+            var row = frmReviseProjectActivities.GetRevisionRow();
+            return Enumerable.Range(0, count).Select(i => row.GetDescription(i).Trim()).Where(r => r.Length > 0).ToList();
         }
 
         private void AddStep(string title, Form step)
@@ -154,6 +157,7 @@ namespace Cysazo
             step.MdiParent = this;
             step.FormBorderStyle = FormBorderStyle.None;
             step.AutoScroll = true;
+            step.FormClosing += (s, e) => { if (e.CloseReason == CloseReason.UserClosing) { e.Cancel = true; step.Hide(); } };
             steps.Add(step);
             lstSteps.Items.Add(title);
         }

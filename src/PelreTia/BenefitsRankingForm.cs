@@ -20,7 +20,7 @@ namespace PelreTia
             VisibleChanged += delegate
             {
                 if (!Visible) return;
-                Ranking.UpdateDisplay(Main.frmLivelihoodResources.GetResourceNames(),
+                Ranking.UpdateDisplay(Main.frmLivelihoodResources.GetResourceNames().Take(12).ToArray(),
                     Main.frmConservationValues.GetConservationValues().Select(cv => cv.Name).ToArray());
             };
         }

@@ -16,12 +16,14 @@ namespace PelreTia
         private readonly Dictionary<ConservationValueControl, TextBox> responses = new Dictionary<ConservationValueControl, TextBox>();
         private readonly Dictionary<ConservationValueControl, Label> labels = new Dictionary<ConservationValueControl, Label>();
         private readonly List<TextBox> ordered = new List<TextBox>();
+        private readonly HazardControl hazard;
 
         public event EventHandler ParentControlRemoved;
 
         public ExistingResponseControl(HazardControl hazard)
         {
             Width = 1000;
+            this.hazard = hazard;
             Controls.Add(lblHazardName);
             hazard.TitleChanged += delegate { lblHazardName.Text = hazard.GetReferenceTitle(); };
             hazard.HazardRemoved += delegate { if (ParentControlRemoved != null) ParentControlRemoved(this, EventArgs.Empty); };
@@ -34,6 +36,7 @@ namespace PelreTia
         /// </summary>
         public void RefreshValues(List<ConservationValueControl> values)
         {
+            lblHazardName.Text = hazard.GetReferenceTitle();
             foreach (var gone in responses.Keys.Where(cv => !values.Contains(cv)).ToList())
             {
                 Controls.Remove(responses[gone]);

@@ -15,6 +15,10 @@ namespace PelreTia
 
         public ParkLivelihoodsForm() : base("Contributions")
         {
+            VisibleChanged += delegate
+            {
+                if (Visible) contribution_list.ForEach(c => c.RefreshParentDetails());
+            };
         }
 
         public void AddConservationValue(ConservationValueControl cv)

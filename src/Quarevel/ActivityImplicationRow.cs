@@ -35,7 +35,7 @@ namespace Quarevel
 
         public bool Risky
         {
-            get { return ColourScore == 0 || ColourScore == 1; }
+            get { return Relevant && (ColourScore == 0 || ColourScore == 1); }
         }
 
         public bool Relevant

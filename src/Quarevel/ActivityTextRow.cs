@@ -39,7 +39,6 @@ namespace Quarevel
 
         public OpportunitiesAndBarriersRow() : base(3)
         {
-            Controls.Add(chkActive);
         }
 
         public string Opportunity { get { return Boxes[0].Text; } }

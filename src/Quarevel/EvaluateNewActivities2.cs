@@ -9,8 +9,8 @@ namespace Quarevel
 {
     /// <summary>
     /// Step form that scores the new activities (columns) against each priority conservation
-    /// value and each evaluation criterion (rows), with the weighted column totals of the
-    /// activities ticked for evaluation.
+    /// value and each evaluation criterion (rows), with the weighted column total of each
+    /// activity; the ticks pick the activities to take forward.
     /// </summary>
     public class EvaluateNewActivities2 : StepForm, IHasReport
     {
@@ -25,10 +25,6 @@ namespace Quarevel
         {
             Controls.Add(selectActivitiesRow);
             Controls.Add(scoreRow);
-            foreach (CheckBox box in selectActivitiesRow.Controls.OfType<CheckBox>())
-            {
-                box.CheckedChanged += delegate { UpdateTotals(); };
-            }
             VisibleChanged += delegate { if (Visible) RefreshRows(); };
         }
 
@@ -78,23 +74,18 @@ namespace Quarevel
         }
 
         /// <summary>
-        /// Per ticked activity, the sum of the weighted scores of every row.
+        /// Per activity, the sum of the weighted scores of every row.
         /// </summary>
         private void UpdateTotals()
         {
-            var ticked = selectActivitiesRow.GetCheckedActivities();
             var totals = new int[EvaluateActivityRow.MaxColumns];
             foreach (var row in resources.Concat(criteria))
             {
                 var weighted = row.GetWeightedScores();
-                foreach (int i in ticked.Where(i => i < totals.Length)) totals[i] += weighted[i];
+                for (int i = 0; i < totals.Length; i++) totals[i] += weighted[i];
             }
             scoreRow.UpdateScores(totals.ToList());
             scoreRow.SetColumnVisibility(activity_count);
-            for (int i = 0; i < activity_count; i++)
-            {
-                scoreRow.Controls["lblScore" + (i + 1)].Visible = ticked.Contains(i);
-            }
         }
 
         public List<EvaluateActivityRow> GetResourceList()

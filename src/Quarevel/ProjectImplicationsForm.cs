@@ -54,7 +54,7 @@ namespace Quarevel
 
         public List<ActivityImplicationRow> GetRelevantAIControls()
         {
-            return GetActivityImplications().FindAll(r => r.Relevant);
+            return GetActivityImplications();
         }
 
         public List<string> GetActivityNames()

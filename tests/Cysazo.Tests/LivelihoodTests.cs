@@ -53,6 +53,10 @@ namespace Cysazo.Tests
             var mangroves = mf.frmConservationValues.GetConservationValues()[0];
             mangroves.ResourceName = "Mangrove forest";
             Assert.Equal("Mangrove forest", panels[0].lblCVName.Text);
+            mangroves.txtAttribute2.Text = "Roots";
+            mf.ShowStep(mf.frmLivelihoodResources);
+            mf.ShowStep(step);
+            Assert.Equal("1. Roots", panels[0].lblCVAttributes.Text);
 
             var categories = Ui.Find<CheckedListBox>(panels[1], "chkCategory");
             categories.SetItemChecked(0, true);
@@ -95,6 +99,11 @@ namespace Cysazo.Tests
             var bld = new CysazoReportBuilder();
             r.AppendReport(bld);
             Assert.Contains("<tr><td style='width: 150px;' >Reef</td><td>-3</td><td>n/a</td><td>n/a</td></tr>", bld.ToString());
+
+            mf.ShowStep(mf.frmLivelihoodResources);
+            for (int i = 0; i < 10; i++) Ui.Button(mf.frmLivelihoodResources, "Add resource").PerformClick();
+            mf.ShowStep(mf.frmBenefitsRanking);
+            Assert.Equal(new List<int> { 0, -3 }, r.GetCVAverages());
             mf.Close();
         }
 

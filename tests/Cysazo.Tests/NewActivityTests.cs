@@ -16,6 +16,9 @@ namespace Cysazo.Tests
             mf.frmConservationValues.AddConservationValue().ResourceName = "Mangroves";
             mf.ShowStep(mf.frmPriorityConservationValues);
             mf.frmPriorityConservationValues.Controls.OfType<CheckBox>().First().Checked = true;
+            mf.ShowStep(mf.frmPlanningFramework);
+            Ui.Button(mf.frmPlanningFramework, "Add activity").PerformClick();
+            Ui.Button(mf.frmPlanningFramework, "Add activity").PerformClick();
             mf.ShowStep(mf.frmNewActivities);
             foreach (var name in new[] { "Replant", "Seawall" })
             {
@@ -61,7 +64,7 @@ namespace Cysazo.Tests
         }
 
         [Fact]
-        public void EvaluationWeighsScoresAndTotalsTheTickedActivities()
+        public void EvaluationWeighsScoresAndTotalsEveryActivity()
         {
             var mf = WithNewActivities();
             var step = mf.frmEvaluateNewActivities2;
@@ -85,9 +88,8 @@ namespace Cysazo.Tests
             var totals = mf.frmEvaluateNewActivities2.Controls.OfType<ActivityScoreRow>().Single();
             Assert.Equal("1", totals.Controls["lblScore1"].Text);
             Assert.True(totals.Controls["lblScore1"].Visible);
-            Assert.False(totals.Controls["lblScore2"].Visible);
-            Tick(mf, 2).Checked = true;
             Assert.Equal("3", totals.Controls["lblScore2"].Text);
+            Tick(mf, 2).Checked = true;
             Assert.Equal(new List<int> { 0, 1 }, step.selectActivitiesRow.GetCheckedActivities());
 
             var bld = new CysazoReportBuilder();
@@ -105,6 +107,7 @@ namespace Cysazo.Tests
             mf.ShowStep(mf.frmEvaluateNewActivities2);
             Tick(mf, 2).Checked = true;
             mf.frmReviseProjectActivities.MyrevisionRow.txtRevision2.Text = "Fewer trails";
+            mf.frmReviseProjectActivities.MyrevisionRow.txtRevision3.Text = "Hidden column";
             var step = mf.frmOpportunitiesAndBarriers;
             mf.ShowStep(step);
             var row = step.GetNewList().Single();

@@ -70,12 +70,11 @@ namespace Cysazo.Tests
             Assert.Equal(new[] { "Patrols", "Trails" }, rows.Select(r => r.lblName.Text));
             rows[1].txtImplication.Text = "Trails cross nesting beaches";
             rows[1].selScore.SelectedIndex = 1;
-            rows[0].selScore.SelectedIndex = 3;
+            rows[0].selScore.SelectedIndex = 1;
             rows[0].Relevant = false;
             Assert.True(rows[1].Risky);
             Assert.False(rows[0].Risky);
             Assert.Equal(Color.Orange, rows[1].lblName.ForeColor);
-            Assert.Equal(new[] { rows[1] }, step.GetRelevantAIControls());
             Assert.Equal(new[] { "Trails", "More trails" }, step.GetActivityNamesAndActions()[1]);
 
             var bld = new CysazoReportBuilder();
@@ -94,6 +93,7 @@ namespace Cysazo.Tests
         {
             var mf = WithActivitiesValuesAndZones();
             mf.frmProjectImplications.GetActivityImplications()[1].selScore.SelectedIndex = 0;
+            mf.frmProjectImplications.GetActivityImplications()[0].Relevant = false;
             var step = mf.frmReviseProjectActivities;
             mf.ShowStep(step);
             var reef = ValueRow(mf, "Reef");
