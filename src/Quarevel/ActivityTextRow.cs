@@ -35,8 +35,6 @@ namespace Quarevel
     /// </summary>
     public class OpportunitiesAndBarriersRow : ActivityTextRow
     {
-        private readonly CheckBox chkActive = new CheckBox { Text = "Active", Checked = true, AutoSize = true, Left = 930, Top = 0 };
-
         public OpportunitiesAndBarriersRow() : base(3)
         {
         }
@@ -44,6 +42,9 @@ namespace Quarevel
         public string Opportunity { get { return Boxes[0].Text; } }
         public string Barriers { get { return Boxes[1].Text; } }
         public string Implication { get { return Boxes[2].Text; } }
-        public bool IsActive { get { return chkActive.Checked; } }
+        /// <summary>
+        /// No box on the screen sets it, so every row is active.
+        /// </summary>
+        public bool IsActive { get { return true; } }
     }
 }
