@@ -347,7 +347,7 @@ namespace Cysazo
         public void AppendReport(PelreTia.CysazoReportBuilder bld)
         {
             // Resource Heading
-            bld.Builder.Append("<h4 style='margin-bottom: 10px;'>" + this.txtName.Text.ToString() + "</h4>");
+            bld.Builder.Append("<h4 style='margin-bottom: 10px;'>" + System.Net.WebUtility.HtmlEncode(this.txtName.Text.ToString()) + "</h4>");
             // Add baseline text block
             bld.AddTextBlock(this.lblBaseline, this.selBaseline, true);
             // The header order must match the column order in GetControlRows: sub-object,

@@ -57,9 +57,10 @@ namespace Cysazo
         {
             var impact = this.GetImpactValue();
             // Placeholders follow argument order: {0} name, {1} characteristic, {2} description
-            // inside CDATA, {3} impact. Characteristic and EntryRowName both read lblValue.
-            return string.Format("<entryrow name='{0}' impact='{3}' characteristic='{1}'><![CDATA[{2}]]></entryrow>",
-                this.Name, Characteristic, Description, impact.ToString());
+            // inside CDATA, {3} impact, {4} other causes inside CDATA. Characteristic and
+            // EntryRowName both read lblValue.
+            return string.Format("<entryrow name='{0}' impact='{3}' characteristic='{1}'><![CDATA[{2}]]><othercauses><![CDATA[{4}]]></othercauses></entryrow>",
+                this.Name, Characteristic, Description, impact.ToString(), OtherCauses);
 
         }
 
@@ -85,9 +86,9 @@ namespace Cysazo
         }
 
         /// <summary>
-        /// Values outside -3..3 leave the selection unchanged. If the selection does change,
+        /// Values outside -3..3 leave the selection unchanged. Otherwise
         /// comboBox1_SelectedIndexChanged then shows both text boxes for any nonzero impact,
-        /// overriding the visibility set here.
+        /// overriding the visibility set here, even when the value was already selected.
         /// </summary>
         public void SetImpact(int value)
         {
@@ -98,6 +99,7 @@ namespace Cysazo
                 if (item.Key == value.ToString())
                 {
                     this.selImpact.SelectedItem = this.selImpact.Items[i];
+                    comboBox1_SelectedIndexChanged(this, EventArgs.Empty);
                     return;
                 }
             }

@@ -36,6 +36,7 @@ namespace Cysazo
             var activity = (Quarevel.DemarcationControl)source;
             demarcation_list.Remove(activity);
             this.Controls.Remove(activity);
+            activity.Dispose();
             RepositionControls();
             ResetDividers();
             ((MainForm)MdiParent).DataChanged = true;
@@ -61,6 +62,7 @@ namespace Cysazo
             {
                 demarcation_list.Remove(c);
                 this.Controls.Remove(c);
+                c.Dispose();
             }
         }
         /// <summary>

@@ -160,8 +160,8 @@ namespace Cysazo
 						finalrevisions = "-";
 					}
 
-					list.Append("<tr><td class='mitigation-header' colspan='5'>Suggestions to address mitigation</td></tr>");
-					list.Append("<tr><td colspan='5'>" + finalrevisions + "</td></tr>");
+					list.Append("<tr><td class='mitigation-header' colspan='4'>Suggestions to address mitigation</td></tr>");
+					list.Append("<tr><td colspan='4'>" + finalrevisions + "</td></tr>");
 
 					list.Append("</table>");
 				}
@@ -565,6 +565,10 @@ namespace Cysazo
 					act.Activity, act.Description, spacer));
 			}
 			bld.Append("</ol>");
+			if (list.Count == 0)
+			{
+				bld.Append(emptydetails);
+			}
 		}
 
 		/// <summary>
@@ -1206,6 +1210,7 @@ namespace Cysazo
 			{
 				// monitoring and evaluation
 				PelreTia.CysazoReportBuilder bld = new PelreTia.CysazoReportBuilder();
+				mainform.frmMonitoringAndEvaluation.hide = "revised";
 				mainform.frmMonitoringAndEvaluation.AppendReport(bld);
 				return bld.GetHTML();
 			}

@@ -191,7 +191,7 @@ namespace PelreTia
         public List<int> GetCVAveragesOLD()
         {
             Label[] labels = new Label[]{ 
-                    this.lblScore1,this.lblScore2,this.lblScore3,this.lblScore3,
+                    this.lblScore1,this.lblScore2,this.lblScore3,
                     this.lblScore4,this.lblScore5,this.lblScore6,this.lblScore7,
                     this.lblScore8,this.lblScore9,this.lblScore10,this.lblScore11
                 };
@@ -402,14 +402,14 @@ namespace PelreTia
             {
                 for (int n = 0; n < 11; n++)
                 {
-                    if (!nas[n])
+                    if (!nas[col])
                     {
                         int n_show = n + 1;
                         int c_show = col + 1;
                         String combo_name = "score" + n_show.ToString() + "_" + c_show.ToString();
                         ComboBox c = GetComboBox(combo_name);
                         bool na = NoComboScore(c);
-                        nas[n] = na;
+                        nas[col] = na;
                     }
                 }
             }

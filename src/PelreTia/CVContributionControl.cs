@@ -93,7 +93,7 @@ namespace PelreTia {
 			// for infrastructure, where the attribute cell is dropped.
 			Label[] ch = new Label[]{lblCVTitle,lblAttributeTitle,label3,label4};
 			if (IsInfrastructure) {
-				ch = new Label[]{lblCVTitle,label4,label3};
+				ch = new Label[]{lblCVTitle,label3,label4};
 			}
 			System.Collections.Generic.List<System.Collections.Generic.List<CTCell>> rowslists =
 				new System.Collections.Generic.List<System.Collections.Generic.List<CTCell>>();

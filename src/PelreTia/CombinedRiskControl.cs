@@ -32,8 +32,8 @@ namespace PelreTia
 		/* Public APIs */
 		public int? GetSensitivityScore(int index)
 		{
-			// Indexes at or beyond the number of conservation values given to UpdateCVs return
-			// null, because those rows are unused.
+			// Indexes at or beyond the number of conservation values given to UpdateCVs (sixteen at
+			// most, one per row) return null, because those rows are unused or missing.
 			if ( index >= _cv_count ) return null;
 			ComboBox[] combo_array = new ComboBox[] { selImpact1, selImpact2, selImpact3, selImpact4, selImpact5, selImpact6, selImpact7, selImpact8, selImpact9, selImpact10, selImpact11, selImpact12, selImpact13, selImpact14, selImpact15, selImpact16 };
 			ComboBox score_combo = combo_array[index];
@@ -111,7 +111,7 @@ namespace PelreTia
 
 		public void UpdateCVs(List<Cysazo.ConservationValueControl> cv_list)
 		{
-			_cv_count = cv_list.Count;
+			_cv_count = Math.Min(cv_list.Count, 16);
 			List<TextBox> combined_impacts = new List<TextBox>(new TextBox[] { txtDirectImpact1, txtDirectImpact2, txtDirectImpact3, txtDirectImpact4, txtDirectImpact5, 
 				txtDirectImpact6, txtDirectImpact7, txtDirectImpact8, txtDirectImpact9, txtDirectImpact10, txtDirectImpact11, txtDirectImpact12, txtDirectImpact13,
 				txtDirectImpact14, txtDirectImpact15, txtDirectImpact16 

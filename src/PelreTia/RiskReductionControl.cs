@@ -56,14 +56,13 @@ namespace PelreTia
         }
 
         /// <summary>
-        /// Counts SelectedIndices, which are the highlighted items, not the checked items that
-        /// GetSelectedIndexes reads.
+        /// Counts CheckedIndices, the same checked items that GetSelectedIndexes reads.
         /// </summary>
         public bool CategoriesSelected
         {
             get
             {
-                return (chkRRCategories.SelectedIndices.Count > 0);
+                return (chkRRCategories.CheckedIndices.Count > 0);
             }
         }
 

@@ -128,7 +128,8 @@ namespace Quarevel
 
 		private void CloseControl_Click(object sender, EventArgs e)
 		{
-			ActivityRemoved( this, null );
+			if ( ActivityRemoved != null )
+				ActivityRemoved( this, null );
 		}
 
 

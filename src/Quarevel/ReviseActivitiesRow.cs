@@ -211,6 +211,7 @@ namespace Quarevel {
 			// leave the weight boxes hidden.
 			_revision_row = true;
 			comboWeight2.Visible = comboWeight3.Visible = comboWeight4.Visible = comboWeight5.Visible = comboWeight1.Visible = false;
+			comboWeight6.Visible = comboWeight7.Visible = comboWeight8.Visible = comboWeight9.Visible = comboWeight10.Visible = false;
 			AdjustRevisionRowTextBoxes();
 		}
 

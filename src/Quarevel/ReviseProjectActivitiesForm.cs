@@ -338,7 +338,6 @@ namespace Quarevel
         for (int n = 0; n < list_rows.Count; n++)
         {
             list_rows[n].Relevant = indexes.Contains(n);
-            list_rows[n].Relevant = true;
         }
         
 

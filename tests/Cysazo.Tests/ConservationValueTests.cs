@@ -53,6 +53,7 @@ namespace Cysazo.Tests
             Assert.Equal("Mangroves", rr.lblConservationObject.Text);
             Assert.Equal(8, rr.chkRRCategories.Items.Count);
             rr.chkRRCategories.SetItemChecked(1, true);
+            Assert.True(rr.CategoriesSelected);
 
             mf.SetLanguage(LanguageEnum.Spanish);
             Assert.Equal("Protección costera", rr.chkRRCategories.Items[1]);

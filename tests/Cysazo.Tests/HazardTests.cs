@@ -76,6 +76,12 @@ namespace Cysazo.Tests
             risk.AppendReport(bld);
             Assert.Contains("<tr><td style='width: 150px; max-width: 150px;' >Reef</td><td>not entered</td><td>&nbsp;</td><td>-</td><td>Bleaching</td><td>Fewer fish</td><td>&nbsp;</td><td>-</td></tr>", bld.ToString());
             Assert.DoesNotContain("beyond", bld.ToString());
+
+            for (int i = 0; i < 15; i++) mf.frmConservationValues.AddConservationValue();
+            mf.ShowStep(mf.frmHazards);
+            mf.ShowStep(mf.frmCombinedRisk);
+            Assert.Null(risk.GetSensitivityScore(16));
+            risk.AppendReport(new CysazoReportBuilder());
             mf.Close();
         }
 

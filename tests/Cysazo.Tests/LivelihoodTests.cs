@@ -104,6 +104,8 @@ namespace Cysazo.Tests
             for (int i = 0; i < 10; i++) Ui.Button(mf.frmLivelihoodResources, "Add resource").PerformClick();
             mf.ShowStep(mf.frmBenefitsRanking);
             Assert.Equal(new List<int> { 0, -3 }, r.GetCVAverages());
+            for (int row = 1; row <= 11; row++) Score(r, row, 1).SelectedItem = "1";
+            Assert.Equal(new[] { false }.Concat(Enumerable.Repeat(true, 11)), r.GetActiveColumns());
             mf.Close();
         }
 
@@ -157,6 +159,10 @@ namespace Cysazo.Tests
             Assert.Equal("<table cellpadding='0' cellspacing='0'><tr class='header'><td>Conservation value</td><td>Sub-objects</td><td>Contributions to whom</td><td>Contribution pathways</td></tr>"
                 + "<tr><td  style='width: 150px; max-width: 150px;'  rowspan='3'>Mangroves</td><td  rowspan='3'>not entered</td><td></td><td></td></tr>"
                 + "<tr><td>Fishers</td><td></td></tr><tr><td></td><td></td></tr></table>", bld.ToString());
+            panel.IsInfrastructure = true;
+            bld = new CysazoReportBuilder();
+            panel.AppendReport(bld);
+            Assert.StartsWith("<table cellpadding='0' cellspacing='0'><tr class='header'><td>Conservation value</td><td>Contributions to whom</td><td>Contribution pathways</td></tr>", bld.ToString());
             mf.Close();
         }
     }

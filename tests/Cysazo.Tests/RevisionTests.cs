@@ -113,6 +113,9 @@ namespace Cysazo.Tests
             Ui.Raise(mf.frmConservationValues.GetConservationValues()[1], "CloseHazard_Click");
             Assert.Single(step.GetActivityRows());
             Assert.DoesNotContain(reef, step.Controls.Cast<Control>());
+            mf.ShowStep(mf.frmPlanningFramework);
+            mf.ShowStep(step);
+            Assert.True(step.Controls["lblNoActivities"].Visible);
 
             foreach (var c in mf.frmPlanningFramework.GetActivityControls().ToArray()) Ui.Raise(c, "CloseControl_Click");
             mf.ShowStep(mf.frmPlanningFramework);

@@ -24,7 +24,8 @@ namespace Cysazo.Tests
             Assert.Equal(-3, row.GetImpactValue());
             row.Characteristic = "cover";
             row.Description = "dry";
-            Assert.Equal("<entryrow name='EntryRow' impact='-3' characteristic='cover'><![CDATA[dry]]></entryrow>", row.Serialize());
+            row.OtherCauses = "grazing";
+            Assert.Equal("<entryrow name='EntryRow' impact='-3' characteristic='cover'><![CDATA[dry]]><othercauses><![CDATA[grazing]]></othercauses></entryrow>", row.Serialize());
         }
 
         [Fact]
@@ -46,6 +47,7 @@ namespace Cysazo.Tests
             Assert.Contains("<p>No information</p>", html);
             c.chk6.Checked = false;
             Assert.False(c.txtOther.Visible);
+            Ui.Raise(c, "CloseControl_Click");
         }
 
         [Fact]
