@@ -225,7 +225,7 @@ namespace Cysazo
 
 			// revisionlist must hold at least projectactivitycount entries, one per activity
 			// column. Blank entries show "&nbsp;-".
-			List<string> revisionlist = mainform.frmReviseProjectActivities.MyrevisionRow.GetRevisions();
+			List<string> revisionlist = mainform.frmReviseProjectActivities.revisionRow.GetRevisions();
 
 			bld.Append("<tr>");
 			bld.Append("<td style='padding-right: 10px; vertical-align: top;'>" + revisedActivities + ":</td>");

@@ -25,8 +25,8 @@ namespace Quarevel
         private System.Windows.Forms.Panel panelSpacer;
         private Microsoft.VisualBasic.PowerPacks.ShapeContainer shapeContainer1;
         private Microsoft.VisualBasic.PowerPacks.LineShape lineTop;
-        private ReviseExistingActivitiesTitle MyTitleBar;
-        public ReviseActivitiesRow MyrevisionRow;
+        private ReviseExistingActivitiesTitle titleBar;
+        public ReviseActivitiesRow revisionRow;
         private System.Windows.Forms.Button btnHelp;
         private System.Windows.Forms.Label lblNoActivities;
         private System.Windows.Forms.Panel panelReview;
@@ -58,21 +58,21 @@ namespace Quarevel
         {
 
 
-            List<ReviseActivitiesRow> temp = new List<ReviseActivitiesRow>();
-            List<ReviseActivitiesRow> infs = new List<ReviseActivitiesRow>();
+            List<ReviseActivitiesRow> ordered = new List<ReviseActivitiesRow>();
+            List<ReviseActivitiesRow> infrastructure_rows = new List<ReviseActivitiesRow>();
             foreach (ReviseActivitiesRow arow in list_rows)
             {
                 if (arow.IsInfrastructure)
                 {
-                    infs.Add(arow);
+                    infrastructure_rows.Add(arow);
                 }
                 else
                 {
-                    temp.Add(arow);
+                    ordered.Add(arow);
                 }
             }
-            temp.AddRange(infs);
-            list_rows = temp;
+            ordered.AddRange(infrastructure_rows);
+            list_rows = ordered;
         }
 
         public List<ReviseActivitiesRow> GetActivityRows()
@@ -82,7 +82,7 @@ namespace Quarevel
 
         public ReviseActivitiesRow GetRevisionRow()
         {
-            return MyrevisionRow;
+            return revisionRow;
         }
 
         public void LanguageChosen(object sender, Cysazo.LanguageEventArgs e)
@@ -127,10 +127,8 @@ namespace Quarevel
         {
             // AutoScrollPosition is zero or negative once scrolled, so a logical top of 178 with
             // the view scrolled 100 px down lands at 78.
-            var screenleft = this.AutoScrollPosition.X + left;
-            var screentop = this.AutoScrollPosition.Y + top;
-            c.Left = screenleft;
-            c.Top = screentop;
+            c.Left = this.AutoScrollPosition.X + left;
+            c.Top = this.AutoScrollPosition.Y + top;
         }
 
         private System.Collections.Generic.List<Cysazo.ProjectDetails>
@@ -179,25 +177,22 @@ namespace Quarevel
             labelIntro.Top = 45 + AutoScrollPosition.Y;
             labelIntro.Left = 14 + AutoScrollPosition.X;
 
-            var screeny = lineTop.Y1 + AutoScrollPosition.Y;
             // Rows start at a fixed logical offset of 178, adjusted for scrolling.
-            screeny = 178 + AutoScrollPosition.Y;
+            var screeny = 178 + AutoScrollPosition.Y;
 
             const int gap = 8;
 
-            var aa = (Cysazo.MainForm)this.MdiParent;
-            var ai_names = aa.frmProjectImplications.GetActivityNames();
+            var mainForm = (Cysazo.MainForm)this.MdiParent;
+            var ai_names = mainForm.frmProjectImplications.GetActivityNames();
             List<List<string>> ai_names_and_actions =
-                aa.frmProjectImplications.GetActivityNamesAndActions();
+                mainForm.frmProjectImplications.GetActivityNamesAndActions();
 
             var caption_details = ActivitiesToDetailsWithActions(ai_names_and_actions);
-            MyTitleBar.PositionControls(caption_details);
+            titleBar.PositionControls(caption_details);
 
-            ReviseExistingActivitiesTitle title_row = MyTitleBar;
-
-            title_row.Top = screeny;
-            title_row.Left = lineTop.X1 - 5;
-            screeny = title_row.Bottom;
+            titleBar.Top = screeny;
+            titleBar.Left = lineTop.X1 - 5;
+            screeny = titleBar.Bottom;
 
             foreach (ReviseActivitiesRow row in list_rows)
             {
@@ -220,23 +215,23 @@ namespace Quarevel
                 row.SetVisibleColumns(ai_names.Count);
             }
 
-            MyrevisionRow.MakeRevisionRow();
-             MyrevisionRow.SetVisibleColumns(ai_names.Count);
+            revisionRow.MakeRevisionRow();
+             revisionRow.SetVisibleColumns(ai_names.Count);
 
              // The revision row sits 20 px below the last shown row, and the zone review sits 10
              // px below it.
-             MyrevisionRow.Top = screeny + 20;
+             revisionRow.Top = screeny + 20;
 
 
-            MyrevisionRow.Left = gap + AutoScrollPosition.X + 12;
+            revisionRow.Left = gap + AutoScrollPosition.X + 12;
 
-            MyrevisionRow.Visible = list_rows.Count > 0;
+            revisionRow.Visible = list_rows.Count > 0;
 
 
 
-            MyTitleBar.Visible = list_rows.Count > 0;
+            titleBar.Visible = list_rows.Count > 0;
 
-            ZoneReview.Top = MyrevisionRow.Bottom + 10;
+            ZoneReview.Top = revisionRow.Bottom + 10;
             ZoneReview.Left = this.AutoScrollPosition.X + 10;
             RefreshZones();
 
@@ -254,18 +249,18 @@ namespace Quarevel
 
         private void RefreshZones()
         {
-            var a = (Cysazo.MainForm)this.ParentForm;
-            var b = a.frmProjectInformation.GetGeographicDemarcations();
+            var mainForm = (Cysazo.MainForm)this.ParentForm;
+            var demarcations = mainForm.frmProjectInformation.GetGeographicDemarcations();
             List<string> list = new List<string>();
-            foreach (DemarcationControl c in b)
+            foreach (DemarcationControl c in demarcations)
             {
-                String nam = c.txtName.Text.Trim();
+                String name = c.txtName.Text.Trim();
                 // A blank demarcation name becomes "-" so it still gets its own zone row.
-                if (nam.Length == 0)
+                if (name.Length == 0)
                 {
-                    nam = "-";
+                    name = "-";
                 }
-                list.Add(nam);
+                list.Add(name);
             }
             this.ZoneReview.RefreshRows(list);
         }
@@ -273,36 +268,37 @@ namespace Quarevel
 
         public List<String> GetRevisions()
         {
-            return MyrevisionRow.GetRevisions();
+            return revisionRow.GetRevisions();
         }
 
         private int CountRelevantRows()
         {
-            var cu = 0;
+            var count = 0;
             foreach (ReviseActivitiesRow row in list_rows)
             {
                 if (row.Relevant)
                 {
-                    cu += 1;
+                    count += 1;
                 }
             }
-            return cu;
+            return count;
+
         }
 
         private void SetVisibleControls()
         {
-            var aa = (Cysazo.MainForm)this.MdiParent;
+            var mainForm = (Cysazo.MainForm)this.MdiParent;
 
 
 
             var screeny = lineTop.Y1 + AutoScrollPosition.Y;
 
-            var ai_names = aa.frmProjectImplications.GetActivityNames();
+            var ai_names = mainForm.frmProjectImplications.GetActivityNames();
 
 
             // Table and revision row show only with at least one relevant row and at least one
             // activity. Otherwise the no-activities label shows instead.
-            var visiblex = (CountRelevantRows() > 0 && ai_names.Count > 0);
+            var show_table = (CountRelevantRows() > 0 && ai_names.Count > 0);
 
 
             foreach (ReviseActivitiesRow row in list_rows)
@@ -311,12 +307,12 @@ namespace Quarevel
                 // final visibility.
                 row.Visible = row.Relevant && row.Chosen;
             }
-            MyTitleBar.Visible = visiblex;
-            MyrevisionRow.Visible = visiblex;
+            titleBar.Visible = show_table;
+            revisionRow.Visible = show_table;
 
 
 
-            lblNoActivities.Visible = !visiblex;
+            lblNoActivities.Visible = !show_table;
             lblNoActivities.Top = screeny + 15;
 
         }
@@ -329,9 +325,6 @@ namespace Quarevel
         public void  ResetControls()
         {
          var parent = (Cysazo.MainForm)this.MdiParent;
-
-        
-            var pec = parent.GetPriorityEcosystems();
 
         List<int> indexes = parent.GetPriorityEcosystemIndexes();
 
@@ -356,9 +349,9 @@ namespace Quarevel
             if (this.MdiParent == null) {
                 return;
             }
-        Cysazo.MainForm aa = (Cysazo.MainForm)this.MdiParent;
-        var list_ai = aa.frmProjectImplications.GetRelevantAIControls();
-        List<int> chosens = new List<int>();
+        Cysazo.MainForm mainForm = (Cysazo.MainForm)this.MdiParent;
+        var list_ai = mainForm.frmProjectImplications.GetRelevantAIControls();
+        List<int> risky_indexes = new List<int>();
 
         for (int n = 0; n < list_ai.Count; n++)
         {
@@ -366,10 +359,10 @@ namespace Quarevel
             {
                 // n is the position in the relevant-implication list, which is the caption index
                 // the title bar uses.
-                chosens.Add(n);
+                risky_indexes.Add(n);
             }
         }
-        MyTitleBar.SetSensitiveActivities(chosens);
+        titleBar.SetSensitiveActivities(risky_indexes);
     }
 
 
@@ -403,8 +396,8 @@ namespace Quarevel
 
         public void UpdateChosenAttributes()
         {
-            var aa = (Cysazo.MainForm)this.MdiParent;
-            var chosen_indexes = aa.frmPriorityConservationValues.GetChosenIndexes();
+            var mainForm = (Cysazo.MainForm)this.MdiParent;
+            var chosen_indexes = mainForm.frmPriorityConservationValues.GetChosenIndexes();
             for (int n = 0; n < list_rows.Count; n++)
             {
                 list_rows[n].Chosen = chosen_indexes.Contains(n);
@@ -413,15 +406,15 @@ namespace Quarevel
 
         private void UpdateColours()
         {
-            var aa = (Cysazo.MainForm)this.MdiParent;
-            var list_ai = aa.frmProjectImplications.GetActivityImplications();
+            var mainForm = (Cysazo.MainForm)this.MdiParent;
+            var list_ai = mainForm.frmProjectImplications.GetActivityImplications();
             for (int n = 0; n < list_ai.Count; n++)
             {
 
                 // Caption n takes the colour of implication n, so both lists must stay in the same
                 // order.
                 int score = list_ai[n].ColourScore;
-                MyTitleBar.SetCaptionScore(n, score);
+                titleBar.SetCaptionScore(n, score);
             }
         }
 
@@ -435,9 +428,9 @@ namespace Quarevel
 
             List<List<CTCell>> table = new List<List<CTCell>>();
 
-            int cols = MyTitleBar.VisibleColumns;
+            int cols = titleBar.VisibleColumns;
 
-            Label[] caps = MyTitleBar.GetReportCaptions();
+            Label[] captions = titleBar.GetReportCaptions();
 
             // Every row goes into the table, including rows hidden on screen. The revision row
             // always comes last.
@@ -445,9 +438,9 @@ namespace Quarevel
             {
                 table.Add(row.GetReportRow(cols));
             }
-            table.Add(MyrevisionRow.GetReportRow(cols));
+            table.Add(revisionRow.GetReportRow(cols));
 
-            bld.AddBasicTable(caps, table);
+            bld.AddBasicTable(captions, table);
             bld.AddTextBlock(lblZoningImplications, txtZoningImplications);
         }
 
@@ -483,8 +476,8 @@ namespace Quarevel
             this.txtZoningImplications = new System.Windows.Forms.TextBox();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.ZoneReview = new PelreTia.ZoneReviewControl();
-            this.MyTitleBar = new ReviseExistingActivitiesTitle();
-            this.MyrevisionRow = new ReviseActivitiesRow();
+            this.titleBar = new ReviseExistingActivitiesTitle();
+            this.revisionRow = new ReviseActivitiesRow();
             this.panelReview.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.TipQ2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TipQ1)).BeginInit();
@@ -615,23 +608,23 @@ namespace Quarevel
             this.toolTip1.SetToolTip(this.ZoneReview, resources.GetString("ZoneReview.ToolTip"));
             this.ZoneReview.ZoneCaption = "If climate risk analysis has implications for your zoning, please review it here.";
             // 
-            // MyTitleBar
+            // titleBar
             // 
-            resources.ApplyResources(this.MyTitleBar, "MyTitleBar");
-            this.MyTitleBar.Name = "MyTitleBar";
-            this.toolTip1.SetToolTip(this.MyTitleBar, resources.GetString("MyTitleBar.ToolTip"));
-            this.MyTitleBar.VisibleColumns = 0;
+            resources.ApplyResources(this.titleBar, "titleBar");
+            this.titleBar.Name = "titleBar";
+            this.toolTip1.SetToolTip(this.titleBar, resources.GetString("titleBar.ToolTip"));
+            this.titleBar.VisibleColumns = 0;
             // 
-            // MyrevisionRow
+            // revisionRow
             // 
-            resources.ApplyResources(this.MyrevisionRow, "MyrevisionRow");
-            this.MyrevisionRow.BackColor = System.Drawing.Color.Transparent;
-            this.MyrevisionRow.Chosen = false;
-            this.MyrevisionRow.IsInfrastructure = false;
-            this.MyrevisionRow.Name = "MyrevisionRow";
-            this.MyrevisionRow.Relevant = true;
-            this.MyrevisionRow.ResourceName = "Resource name";
-            this.toolTip1.SetToolTip(this.MyrevisionRow, resources.GetString("MyrevisionRow.ToolTip"));
+            resources.ApplyResources(this.revisionRow, "revisionRow");
+            this.revisionRow.BackColor = System.Drawing.Color.Transparent;
+            this.revisionRow.Chosen = false;
+            this.revisionRow.IsInfrastructure = false;
+            this.revisionRow.Name = "revisionRow";
+            this.revisionRow.Relevant = true;
+            this.revisionRow.ResourceName = "Resource name";
+            this.toolTip1.SetToolTip(this.revisionRow, resources.GetString("revisionRow.ToolTip"));
             // 
             // ReviseProjectActivitiesForm
             // 
@@ -640,9 +633,9 @@ namespace Quarevel
             this.Controls.Add(this.ZoneReview);
             this.Controls.Add(this.panelReview);
             this.Controls.Add(this.btnHelp);
-            this.Controls.Add(this.MyTitleBar);
+            this.Controls.Add(this.titleBar);
             this.Controls.Add(this.lblNoActivities);
-            this.Controls.Add(this.MyrevisionRow);
+            this.Controls.Add(this.revisionRow);
             this.Controls.Add(this.btnNext);
             this.Controls.Add(this.panelSpacer);
             this.Controls.Add(this.labelIntro);

@@ -106,8 +106,8 @@ namespace Cysazo.Tests
             var mf = WithNewActivities();
             mf.ShowStep(mf.frmEvaluateNewActivities2);
             Tick(mf, 2).Checked = true;
-            mf.frmReviseProjectActivities.MyrevisionRow.txtRevision2.Text = "Fewer trails";
-            mf.frmReviseProjectActivities.MyrevisionRow.txtRevision3.Text = "Hidden column";
+            mf.frmReviseProjectActivities.revisionRow.txtRevision2.Text = "Fewer trails";
+            mf.frmReviseProjectActivities.revisionRow.txtRevision3.Text = "Hidden column";
             var step = mf.frmOpportunitiesAndBarriers;
             mf.ShowStep(step);
             var row = step.GetNewList().Single();
@@ -145,7 +145,7 @@ namespace Cysazo.Tests
         public void PlanningAndMitigationKeepWhatIsTyped()
         {
             var mf = WithNewActivities();
-            mf.frmReviseProjectActivities.MyrevisionRow.txtRevision1.Text = "Shorter trails";
+            mf.frmReviseProjectActivities.revisionRow.txtRevision1.Text = "Shorter trails";
             mf.ShowStep(mf.frmPlanningAndImplementation);
             mf.frmPlanningAndImplementation.txtPlan.Text = "Start in May";
             var bld = new CysazoReportBuilder();

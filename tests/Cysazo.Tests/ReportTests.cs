@@ -24,7 +24,7 @@ namespace Cysazo.Tests
             Ui.Button(mf.frmPlanningFramework, "Add activity").PerformClick();
             mf.frmPlanningFramework.GetActivityControls()[0].Activity = "Patrols";
             mf.frmProjectImplications.GetActivityImplications()[0].txtImplication.Text = "Patrols disturb nests";
-            mf.frmReviseProjectActivities.MyrevisionRow.txtRevision1.Text = "Night patrols";
+            mf.frmReviseProjectActivities.revisionRow.txtRevision1.Text = "Night patrols";
             mf.ShowStep(mf.frmNewActivities);
             Ui.Button(mf.frmNewActivities, "Add activity").PerformClick();
             mf.frmNewActivities.GetActivityControls()[0].Activity = "Replant";

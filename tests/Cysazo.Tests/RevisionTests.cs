@@ -101,7 +101,7 @@ namespace Cysazo.Tests
             Assert.False(ValueRow(mf, "Mangroves").Visible);
             Assert.True(reef.txtRevision2.Visible);
             Assert.False(reef.txtRevision3.Visible);
-            var captions = ((ReviseExistingActivitiesTitle)step.Controls["MyTitleBar"]).GetReportCaptions();
+            var captions = ((ReviseExistingActivitiesTitle)step.Controls["titleBar"]).GetReportCaptions();
             Assert.Equal(new[] { "", "Patrols\nMore patrols", "(!) Trails\nMore trails" }, captions.Select(c => c.Text));
             Assert.Equal(Color.Red, captions[2].ForeColor);
             Assert.Equal("REVISED ACTIVITIES", step.GetRevisionRow().ResourceName);
