@@ -80,7 +80,7 @@ namespace Cysazo
 					contents += string.Format("{0}<br />", listitem);
 				}
 			}
-			string noneentered = GetCaption("none entered"); ;
+			string noneentered = GetCaption("none entered");
 			if (contents.Length == 0)
 			{
 				contents = "(" + noneentered + ")";
@@ -116,16 +116,16 @@ namespace Cysazo
 
 					// Each row is {category, source, answer, detail}. The category names and
 					// column headers are literal English and are not passed through GetCaption.
-					string[] A1 = new string[] { "Energy generation and use", mitigation.txtSource1.Text, mitigation.combo1.Text, mitigation.txtDetail1.Text };
-					string[] A2 = new string[] { "Agriculture and Livestock", mitigation.txtSource2.Text, mitigation.combo2.Text, mitigation.txtDetail2.Text };
-					string[] A3 = new string[] { "Forest", mitigation.txtSource3.Text, mitigation.combo3.Text, mitigation.txtDetail3.Text };
-					string[] A4 = new string[] { "Waste", mitigation.txtSource4.Text, mitigation.combo4.Text, mitigation.txtDetail4.Text };
-					var A = new object[][] { A1, A2, A3, A4 };
+					string[] energy = new string[] { "Energy generation and use", mitigation.txtSource1.Text, mitigation.combo1.Text, mitigation.txtDetail1.Text };
+					string[] agriculture = new string[] { "Agriculture and Livestock", mitigation.txtSource2.Text, mitigation.combo2.Text, mitigation.txtDetail2.Text };
+					string[] forest = new string[] { "Forest", mitigation.txtSource3.Text, mitigation.combo3.Text, mitigation.txtDetail3.Text };
+					string[] waste = new string[] { "Waste", mitigation.txtSource4.Text, mitigation.combo4.Text, mitigation.txtDetail4.Text };
+					var categories = new string[][] { energy, agriculture, forest, waste };
 
-					for (int i = 0; i < A.Length; i++)
+					for (int i = 0; i < categories.Length; i++)
 					{
 						list.Append("<tr>");
-						var row = A[i];
+						var row = categories[i];
 						string revisedactivity = mitigation.txtRevisedActivity.Text;
 						if (revisedactivity.Trim().Length == 0)
 						{
@@ -133,24 +133,24 @@ namespace Cysazo
 						}
 						if (i == 0)
 						{							
-							// The rowspan must equal the number of rows in A, because the
+							// The rowspan must equal the number of rows in categories, because the
 							// revised-activity cell is written only with the first row. Adding a
 							// category means changing both.
 							list.Append(string.Format("<td rowspan='4' style='text-align: vertical;'>{0}</td>",
 								revisedactivity));
 						}
 
-						string t2 = row[1].ToString().Trim();
-						string t3 = row[2].ToString().Trim();
-						string t4 = row[3].ToString().Trim();
+						string source = row[1].Trim();
+						string answer = row[2].Trim();
+						string detail = row[3].Trim();
 
-						if (t2.Length == 0) { t2 = "-"; }
-						if (t3.Length == 0) { t3 = "-"; }
-						if (t4.Length == 0) { t4 = "-"; }
+						if (source.Length == 0) { source = "-"; }
+						if (answer.Length == 0) { answer = "-"; }
+						if (detail.Length == 0) { detail = "-"; }
 
-						list.Append(string.Format("<td><span style='border-bottom: 1px solid #e3e3e3;'>{0}</span><br /><br />{1}</td>", row[0], t2));
-						list.Append(string.Format("<td>{0}</td>", t3));
-						list.Append(string.Format("<td>{0}</td>", t4));
+						list.Append(string.Format("<td><span style='border-bottom: 1px solid #e3e3e3;'>{0}</span><br /><br />{1}</td>", row[0], source));
+						list.Append(string.Format("<td>{0}</td>", answer));
+						list.Append(string.Format("<td>{0}</td>", detail));
 						list.Append("</tr>");
 					}
 
@@ -248,7 +248,6 @@ namespace Cysazo
 		{
 			MainForm mainform = (MainForm)MdiParent;
 			List<ProjectDetails> details = mainform.frmPlanningFramework.GetProjectDetails();
-			LanguageEnum language = Localizer.GetCurrentLanguage(this);
 
 			string activityListCaption = GetCaption("Project Activities");
 			string emptyCaption = "(" + GetCaption("none entered") + ")";
@@ -264,7 +263,6 @@ namespace Cysazo
 			}
 
 			bld.Append("<ol>");
-			int index = 0;
 			foreach (var item in details)
 			{
 				string title = HTMLFormat(item.Title);
@@ -280,7 +278,6 @@ namespace Cysazo
 						spacer = "";
 					}
 					bld.Append(string.Format("<li><strong>{0}</strong> {2} {1}</li>", title, desc, spacer));
-					index++;
 				}
 			}
 			bld.Append("</ol>");
@@ -303,7 +300,7 @@ namespace Cysazo
 			{
 				bestguess = int.Parse(value);
 			}
-			catch { };
+			catch { }
 			return bestguess;
 		}
 
@@ -434,7 +431,6 @@ namespace Cysazo
 		private string GetProjectScreeningReport()
 		{
 			StringBuilder bld = new StringBuilder();
-			StringBuilder parks = new StringBuilder();
 			var form = GetMainForm().frmProjectInformation;
 
 			string prompt = "Protected Area Name";
@@ -450,9 +446,7 @@ namespace Cysazo
 			AppendMitigation(bld, true);
 			AppendRevisedOpportunities(bld);
 
-			string output = bld.ToString();
-			bld = null;
-			return output;
+			return bld.ToString();
 		}
 
 		/// <summary>
@@ -538,15 +532,15 @@ namespace Cysazo
 
 		private void AppendNewActivities(StringBuilder bld)
 		{
-			string d = "New Activities";
+			string heading = "New Activities";
 			if (Localizer.GetCurrentLanguage(this) == LanguageEnum.Spanish)
 			{
-				d = "Actividades nuevas";
+				heading = "Actividades nuevas";
 			}
 
-			string emptydetails = GetErrorMessage("new-activities-error"); ;
+			string emptydetails = GetErrorMessage("new-activities-error");
 
-			AddHeader(bld, d);
+			AddHeader(bld, heading);
 
 			Quarevel.NewActivitiesForm frmNewActivities = ((MainForm)this.MdiParent).frmNewActivities;
 			List<PelreTia.AdaptationStrategy> list = frmNewActivities.GetActivityControls();
@@ -639,8 +633,6 @@ namespace Cysazo
 
 				for (int i = 0; i < activitycount; i++)
 				{
-					bool selected = selected_indexes.Contains(i);
-
 					bld.Append(string.Format("<td>({0}) {1}</td>",
 						unweightedscores[i].ToString(), HTMLFormat(impactvalues[i])));
 				}
@@ -658,8 +650,6 @@ namespace Cysazo
 			{
 				return;
 			}
-
-			int[] scores = new int[activitycount];
 
 			bld.Append("<tr><td class='evaluation-score' style='border-top: none;'>Selected:</td><td class='evaluation-score' style='border-top: none;'>&nbsp;</td>");
 
@@ -705,7 +695,6 @@ namespace Cysazo
 			bld.Append("<tr><td class='evaluation-score'>TOTAL:</td><td class='evaluation-score'>-</td>");
 			for (int i = 0; i < activitycount; i++)
 			{
-				bool selected = selected_indexes.Contains(i);
 				bld.Append("<td class='evaluation-score'>" + scores[i].ToString() + "</td>");
 			}
 			bld.Append("</tr>");
@@ -829,8 +818,6 @@ namespace Cysazo
 			EvaluateNewActivities2 frm = form.frmEvaluateNewActivities2;
 			List<ProjectDetails> projectDetailsList = form.frmNewActivities.GetActivityDetails();
 
-			List<ProjectDetails> projectattributes = projectDetailsList;
-
 			// The heading is written before the empty check, so it appears even when there are no
 			// resource or criteria rows.
 			AddHeader(bld, GetCaption("Evaluation of New Activities"));
@@ -844,16 +831,16 @@ namespace Cysazo
 			}
 
 			List<string> headers = new List<string>(new string[] { GetCaption("Priority Resources"), GetCaption("Weight") });
-			List<string> credentialheaders = new List<string>(new string[] { GetCaption("Selected Criteria"), GetCaption("Weight") });
+			List<string> criteriaheaders = new List<string>(new string[] { GetCaption("Selected Criteria"), GetCaption("Weight") });
 			// Two blank classes cover the two fixed leading columns, then one is added per
 			// activity, so cssextra lines up with both header lists.
 			List<string> cssextra = new List<string>();
 			cssextra.Add("");
 			cssextra.Add("");
-			foreach (var item in projectattributes)
+			foreach (var item in projectDetailsList)
 			{
 				headers.Add(item.Title);
-				credentialheaders.Add(item.Title);
+				criteriaheaders.Add(item.Title);
 				cssextra.Add("evaluate-activity-caption");
 			}
 
@@ -870,10 +857,10 @@ namespace Cysazo
 				AppendEvaluationSelectedRow(bld, reslist, projectDetailsList.Count, selected_indexes);
 			}
 
-			// build the credential rows
+			// build the criteria rows
 			if (critlist.Count > 0)
 			{
-				AddReportCaptions(bld, "evaluate-activities", credentialheaders.ToArray(), cssextra.ToArray());
+				AddReportCaptions(bld, "evaluate-activities", criteriaheaders.ToArray(), cssextra.ToArray());
 				AppendEvaluationRows(bld, critlist, projectDetailsList.Count, selected_indexes);
 				AppendEvaluationScoreRow(bld, critlist, projectDetailsList.Count, selected_indexes);
 				AppendEvaluationSelectedRow(bld, reslist, projectDetailsList.Count, selected_indexes);
@@ -974,7 +961,6 @@ namespace Cysazo
 			}
 
 			string output = bld.ToString();
-			bld = null;
 
 			// The trailing break is added only when at least one entry was written.
 			if (output.Length > 0)
@@ -1022,13 +1008,12 @@ namespace Cysazo
 		/// </summary>
 		public void ReRenderComboReport(List<int> indices_to_hide)
 		{
-			List<string> original_items = original_selected_items;
 			comboReport.Items.Clear();
 			for (int i = 0; i < original_selected_items.Count; i++)
 			{
 				if (!indices_to_hide.Contains(i))
 				{
-					comboReport.Items.Add(original_items[i]);
+					comboReport.Items.Add(original_selected_items[i]);
 				}
 			}
 		}
@@ -1132,7 +1117,6 @@ namespace Cysazo
 		{
 			int index = comboReport.SelectedIndex;
 			MainForm mainform = (MainForm)MdiParent;
-			string txt = comboReport.Text;
 			if (index == 0)
 			{
 				PelreTia.CysazoReportBuilder bld = new PelreTia.CysazoReportBuilder();
@@ -1245,9 +1229,8 @@ namespace Cysazo
 			}
 
 			string reportname = comboReport.SelectedItem.ToString();
-			string output = "";
+			string output = GetReport(reportname);
 
-			output = GetReport(reportname);
 
 			webBrowser1.Visible = true;
 			// OpenNew(true) discards the previous page and replaces its history entry, so each
