@@ -488,11 +488,11 @@ namespace Cysazo
 			this.CloseButton.TabStop = false;
 			this.toolTip1.SetToolTip(this.CloseButton, resources.GetString("CloseButton.ToolTip"));
 			// Specify event handler for CloseButton Click() event
-			this.CloseButton.Click += new System.EventHandler(this.CloseHazard_Click);
+			this.CloseButton.Click += new System.EventHandler(this.CloseButton_Click);
 			// Specify event handler for CloseButton MouseEnter() event
-			this.CloseButton.MouseEnter += new System.EventHandler(this.CloseHazard_MouseEnter);
+			this.CloseButton.MouseEnter += new System.EventHandler(this.CloseButton_MouseEnter);
 			// Specify event handler for CloseButton MouseLeave() event
-			this.CloseButton.MouseLeave += new System.EventHandler(this.CloseHazard_MouseLeave);
+			this.CloseButton.MouseLeave += new System.EventHandler(this.CloseButton_MouseLeave);
 			// 
 			// txtOther
 			// 

@@ -21,7 +21,7 @@ namespace Cysazo
         // Tracks if this ConservationValue is being used as an infrastructure element
         bool _infrastructure;
         // Tooltip shown on the close button
-        private ToolTip t1;
+        private ToolTip closeToolTip;
 
         public event EventHandler CloseClicked;
         public event EventHandler ResourceChanged;
@@ -64,7 +64,7 @@ namespace Cysazo
             int count = 4;
             try
             {
-                count = int.Parse(this.txtSubCount.Text.ToString());
+                count = int.Parse(this.txtSubCount.Text);
             }
             catch { }
             return count;
@@ -131,7 +131,7 @@ namespace Cysazo
         {
             get
             {
-                string s = this.txtName.Text.ToString().Trim();
+                string s = this.txtName.Text.Trim();
                 if (s.Length == 0)
                 {
                     // A blank or whitespace-only name is replaced by the "not entered" message for
@@ -209,7 +209,7 @@ namespace Cysazo
         public void RemoveToolTip()
         {
             // This clears every tip set on toolTip1, including the help icons. The separate
-            // close-button tooltip t1 is not affected.
+            // close-button tooltip closeToolTip is not affected.
             toolTip1.RemoveAll();
         }
 
@@ -267,18 +267,18 @@ namespace Cysazo
             ((PictureBox)sender).Image = this.iNormal;
         }
 
-        private void CloseHazard_MouseEnter(object sender, EventArgs e)
+        private void CloseButton_MouseEnter(object sender, EventArgs e)
         {
             // The close-button tooltip is created once, on the first hover, and reused afterwards.
-            if (this.t1 == null)
+            if (this.closeToolTip == null)
             {
-                this.t1 = new ToolTip();
-                this.t1.SetToolTip(this.CloseButton, "Remove conservation value");
+                this.closeToolTip = new ToolTip();
+                this.closeToolTip.SetToolTip(this.CloseButton, "Remove conservation value");
             }
             this.CloseButton.Image = this.iHover;
         }
 
-        private void CloseHazard_MouseLeave(object sender, EventArgs e)
+        private void CloseButton_MouseLeave(object sender, EventArgs e)
         {
             this.CloseButton.Image = this.iNormal;
         }
@@ -287,7 +287,7 @@ namespace Cysazo
         /// CloseClicked is raised before ConservationValueRemoved. Both are sent with null
         /// EventArgs.
         /// </summary>
-        private void CloseHazard_Click(object sender, EventArgs e)
+        private void CloseButton_Click(object sender, EventArgs e)
         {
             if (this.CloseClicked != null)
                 this.CloseClicked(this, null);
@@ -347,7 +347,7 @@ namespace Cysazo
         public void AppendReport(PelreTia.CysazoReportBuilder bld)
         {
             // Resource Heading
-            bld.Builder.Append("<h4 style='margin-bottom: 10px;'>" + System.Net.WebUtility.HtmlEncode(this.txtName.Text.ToString()) + "</h4>");
+            bld.Builder.Append("<h4 style='margin-bottom: 10px;'>" + System.Net.WebUtility.HtmlEncode(this.txtName.Text) + "</h4>");
             // Add baseline text block
             bld.AddTextBlock(this.lblBaseline, this.selBaseline, true);
             // The header order must match the column order in GetControlRows: sub-object,
@@ -390,7 +390,7 @@ namespace Cysazo
                 MessageBox.Show("There must be at least one sub-conservation object.");
                 return;
             }
-            TextBox[] attribllist = new TextBox[] { this.txtAttributes, this.txtAttribute2, this.txtAttribute3, this.txtAttribute4 };
+            TextBox[] attributelist = new TextBox[] { this.txtAttributes, this.txtAttribute2, this.txtAttribute3, this.txtAttribute4 };
             ComboBox[] baselinelist = new ComboBox[] { this.selBaseline1, this.selBaseline2, this.selBaseline3, this.selBaseline4 };
             TextBox[] existinglist = new TextBox[] { this.txtExistingThreats1, this.txtExistingThreats2, this.txtExistingThreats3, this.txtExistingThreats4 };
             TextBox[] trendslist = new TextBox[] { this.txtTrends1, this.txtTrends2, this.txtTrends3, this.txtTrends4 };
@@ -398,9 +398,9 @@ namespace Cysazo
             // Each row from index onward takes the contents of the row below, and the last row is
             // then cleared. For example, deleting index 1 moves row 3 to row 2 and row 4 to row 3,
             // then blanks row 4. All four rows are shifted whatever the current count is.
-            for (int i = index; i < attribllist.Length - 1; i++)
+            for (int i = index; i < attributelist.Length - 1; i++)
             {
-                attribllist[i].Text = attribllist[i + 1].Text;
+                attributelist[i].Text = attributelist[i + 1].Text;
                 // The combos are DropDownList, so the selected index is copied rather than the
                 // text.
                 baselinelist[i].SelectedIndex = baselinelist[i + 1].SelectedIndex;
@@ -409,8 +409,8 @@ namespace Cysazo
                 targetlist[i].Text = targetlist[i + 1].Text;
             }
             // Clear the last row, whose content has moved up
-            int last = attribllist.Length - 1;
-            attribllist[last].Text = "";
+            int last = attributelist.Length - 1;
+            attributelist[last].Text = "";
             // -1 leaves the combo with no selection.
             baselinelist[last].SelectedIndex = -1;
             existinglist[last].Text = "";
@@ -423,11 +423,11 @@ namespace Cysazo
 
         public void ScanCOList()
         {
-            TextBox[] attribllist = new TextBox[] { this.txtAttributes, this.txtAttribute2, this.txtAttribute3, this.txtAttribute4 };
+            TextBox[] attributelist = new TextBox[] { this.txtAttributes, this.txtAttribute2, this.txtAttribute3, this.txtAttribute4 };
             int count = 0;
-            for (int i = 0; i < attribllist.Length; i++)
+            for (int i = 0; i < attributelist.Length; i++)
             {
-                if (attribllist[i].Text.Trim().Length > 0)
+                if (attributelist[i].Text.Trim().Length > 0)
                 {
                     // The count covers every row up to the last non-blank one, so blank rows in
                     // between stay visible. For example, if rows 1 and 3 are filled, the count is
@@ -452,7 +452,7 @@ namespace Cysazo
          */
         public void SetVisibleCOList()
         {
-            TextBox[] attribllist = new TextBox[] { this.txtAttributes, this.txtAttribute2, this.txtAttribute3, this.txtAttribute4 };
+            TextBox[] attributelist = new TextBox[] { this.txtAttributes, this.txtAttribute2, this.txtAttribute3, this.txtAttribute4 };
             ComboBox[] baselinelist = new ComboBox[] { this.selBaseline1, this.selBaseline2, this.selBaseline3, this.selBaseline4 };
             TextBox[] existinglist = new TextBox[] { this.txtExistingThreats1, this.txtExistingThreats2, this.txtExistingThreats3, this.txtExistingThreats4 };
             TextBox[] trendslist = new TextBox[] { this.txtTrends1, this.txtTrends2, this.txtTrends3, this.txtTrends4 };
@@ -460,17 +460,17 @@ namespace Cysazo
             PictureBox[] removelist = new PictureBox[] { this.RemoveCO1, this.RemoveCO2, this.RemoveCO3, this.RemoveCO4 };
             int count = GetCOCount();
             int size = 0;
-            for (int i = 0; i < attribllist.Length; i++)
+            for (int i = 0; i < attributelist.Length; i++)
             {
                 bool vis = i < count;
                 // Every control in row i shares one visibility, so a row is shown or hidden as a
                 // unit.
-                attribllist[i].Visible = baselinelist[i].Visible = existinglist[i].Visible = trendslist[i].Visible = targetlist[i].Visible = removelist[i].Visible = vis;
+                attributelist[i].Visible = baselinelist[i].Visible = existinglist[i].Visible = trendslist[i].Visible = targetlist[i].Visible = removelist[i].Visible = vis;
                 if (vis)
                 {
                     // size ends as the bottom of the last visible row, and the add button is
                     // placed 10 pixels below it.
-                    size = attribllist[i].Bottom;
+                    size = attributelist[i].Bottom;
                 }
             }
             this.btnAddSubCO.Top = size + 10;

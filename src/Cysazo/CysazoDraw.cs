@@ -21,23 +21,23 @@ namespace Cysazo
             var left = middle - (width * 1);
             var right = middle + (width * 1);
 
-            var result =  new List<Point>() { 
+            return new List<Point>() { 
                 new Point(left, start), 
                 new Point(right, start), 
                 new Point(middle, bottom)
-            };
-            return result.ToArray();
+            }.ToArray();
         }
-        public static void DrawArrow(PictureBox pictureBox1) 
+        public static void DrawArrow(PictureBox pictureBox) 
         {
-            Bitmap Draw_Area = new Bitmap (pictureBox1.Size.Width, pictureBox1.Size.Height);
-            pictureBox1.Image = Draw_Area;
+            Bitmap drawArea = new Bitmap (pictureBox.Size.Width, pictureBox.Size.Height);
+            pictureBox.Image = drawArea;
 
             SolidBrush b = new SolidBrush(Color.DarkGray);
-            Graphics g = Graphics.FromImage(Draw_Area);
+            Graphics g = Graphics.FromImage(drawArea);
             // A bar across the top from x=5, then a stem down to y=25. The triangle starts there
             // to form the arrowhead.
-            g.FillRectangle(b, new Rectangle(5, 10, pictureBox1.Width - 5, 6));        
+            g.FillRectangle(b, new Rectangle(5, 10, pictureBox.Width - 5, 6));        
+
             g.FillRectangle(b, new Rectangle(5, 10, 6, 15));
             g.FillPolygon(b, GetTrianglePoints(5, 10, 8, 15));
             b.Dispose();

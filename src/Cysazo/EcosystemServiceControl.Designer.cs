@@ -77,9 +77,9 @@ namespace Cysazo
             this.CloseButton.Size = new System.Drawing.Size(30, 28);
             this.CloseButton.TabIndex = 202;
             this.CloseButton.TabStop = false;
-            this.CloseButton.Click += new System.EventHandler(this.CloseHazard_Click);
-            this.CloseButton.MouseEnter += new System.EventHandler(this.CloseHazard_MouseEnter);
-            this.CloseButton.MouseLeave += new System.EventHandler(this.CloseHazard_MouseLeave);
+            this.CloseButton.Click += new System.EventHandler(this.CloseButton_Click);
+            this.CloseButton.MouseEnter += new System.EventHandler(this.CloseButton_MouseEnter);
+            this.CloseButton.MouseLeave += new System.EventHandler(this.CloseButton_MouseLeave);
             // 
             // labelNumber
             // 

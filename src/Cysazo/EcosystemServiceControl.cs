@@ -83,11 +83,11 @@ namespace Cysazo
         /// </summary>
         public void SetClosePosition()
         {
-            List<Control> _threattype_controls = new List<Control>(new Control[] { chkScore1, chkScore2, chkScore3, chkScore4, chkScore5 });
+            List<Control> score_controls = new List<Control>(new Control[] { chkScore1, chkScore2, chkScore3, chkScore4, chkScore5 });
             int lastright = -1;
             int left = chkScore1.Left;
 
-            foreach(Control c in _threattype_controls)
+            foreach(Control c in score_controls)
             {
                 if (c.Visible)
                 {
@@ -107,11 +107,11 @@ namespace Cysazo
         /// </summary>
         public int GetScore(int position)
         {
-            List<ComboBox> _threattype_controls = new List<ComboBox>(){ chkScore1, chkScore2, chkScore3, chkScore4, chkScore5 };
+            List<ComboBox> score_controls = new List<ComboBox>(){ chkScore1, chkScore2, chkScore3, chkScore4, chkScore5 };
             int result = 0;
             try
             {
-                result = _threattype_controls[position].SelectedIndex;
+                result = score_controls[position].SelectedIndex;
             }
             catch { }
             return result;
@@ -125,25 +125,25 @@ namespace Cysazo
             this.comboResourceType.SelectedItem = resourcetype;
         }
 
-        ToolTip t1;
+        ToolTip closeToolTip;
 
-        private void CloseHazard_MouseEnter(object sender, EventArgs e)
+        private void CloseButton_MouseEnter(object sender, EventArgs e)
         {
             // The tooltip is created on first hover and reused after that.
-            if (t1 == null)
+            if (closeToolTip == null)
             {
-                t1 = new ToolTip();
-                t1.SetToolTip(this.CloseButton, "Remove resource");
+                closeToolTip = new ToolTip();
+                closeToolTip.SetToolTip(this.CloseButton, "Remove resource");
             }
             CloseButton.Image = iHover;
         }
 
-        private void CloseHazard_MouseLeave(object sender, EventArgs e)
+        private void CloseButton_MouseLeave(object sender, EventArgs e)
         {
             CloseButton.Image = iNormal;
         }
 
-        private void CloseHazard_Click(object sender, EventArgs e)
+        private void CloseButton_Click(object sender, EventArgs e)
         {
             if (CloseClicked != null)
                 CloseClicked(this, null);

@@ -74,7 +74,7 @@ namespace Cysazo
             this.selImpact.Name = "selImpact";
             this.selImpact.Size = new System.Drawing.Size(161, 21);
             this.selImpact.TabIndex = 1;
-            this.selImpact.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.selImpact.SelectedIndexChanged += new System.EventHandler(this.selImpact_SelectedIndexChanged);
             // 
             // txtOtherCauses
             // 

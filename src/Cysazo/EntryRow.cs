@@ -87,7 +87,7 @@ namespace Cysazo
 
         /// <summary>
         /// Values outside -3..3 leave the selection unchanged. Otherwise
-        /// comboBox1_SelectedIndexChanged then shows both text boxes for any nonzero impact,
+        /// selImpact_SelectedIndexChanged then shows both text boxes for any nonzero impact,
         /// overriding the visibility set here, even when the value was already selected.
         /// </summary>
         public void SetImpact(int value)
@@ -99,7 +99,7 @@ namespace Cysazo
                 if (item.Key == value.ToString())
                 {
                     this.selImpact.SelectedItem = this.selImpact.Items[i];
-                    comboBox1_SelectedIndexChanged(this, EventArgs.Empty);
+                    selImpact_SelectedIndexChanged(this, EventArgs.Empty);
                     return;
                 }
             }
@@ -112,7 +112,7 @@ namespace Cysazo
             return int.Parse(item.Key);
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void selImpact_SelectedIndexChanged(object sender, EventArgs e)
         {
             var impact = this.GetImpactValue();
             var impact_not_neutral = (impact != 0);

@@ -33,10 +33,10 @@ namespace Cysazo
         /// </summary>
         public void DemarcationRemoved(object source, EventArgs e)
         {
-            var activity = (Quarevel.DemarcationControl)source;
-            demarcation_list.Remove(activity);
-            this.Controls.Remove(activity);
-            activity.Dispose();
+            var zone = (Quarevel.DemarcationControl)source;
+            demarcation_list.Remove(zone);
+            this.Controls.Remove(zone);
+            zone.Dispose();
             RepositionControls();
             ResetDividers();
             ((MainForm)MdiParent).DataChanged = true;
@@ -45,13 +45,9 @@ namespace Cysazo
         }
         void LabelDemarcations()
         {
-            var mf = (MainForm)MdiParent;
             for (int i = 0; i < demarcation_list.Count; i++)
             {
-                var dc = demarcation_list[i];
-                string label = "Management zone #";
-                label += (i + 1).ToString();
-                dc.Label = label;
+                demarcation_list[i].Label = "Management zone #" + (i + 1).ToString();
             }
         }
 
@@ -87,19 +83,19 @@ namespace Cysazo
         public void AddDemarcation(string demarcation, string description)
         {
             var mf = (MainForm)MdiParent;
-            var demar = new Quarevel.DemarcationControl();
-            demar.AreaName = demarcation;
-            demar.Description = description;
-            demar.ActivityRemoved += new EventHandler(DemarcationRemoved);
+            var zone = new Quarevel.DemarcationControl();
+            zone.AreaName = demarcation;
+            zone.Description = description;
+            zone.ActivityRemoved += new EventHandler(DemarcationRemoved);
 
 
             // Positioned before the control joins the list, so GetTop measures from the previous
             // zone and not from this one.
-            demar.Top = GetTop();
-            demar.Left = GetLeft();
-            demarcation_list.Add(demar);
-            this.Controls.Add(demar);
-            mf.AddDataChangeEvent(demar);
+            zone.Top = GetTop();
+            zone.Left = GetLeft();
+            demarcation_list.Add(zone);
+            this.Controls.Add(zone);
+            mf.AddDataChangeEvent(zone);
             mf.DataChanged = true;
 
             ResetDividers();
@@ -119,10 +115,11 @@ namespace Cysazo
             int newtop = this.lineTop.Y1 + this.AutoScrollPosition.Y;
             for (int i = 0; i < demarcation_list.Count; i++)
             {
-                var activity = demarcation_list[i];
-                activity.Top = newtop;
-                newtop = activity.Bottom + 10;
-                activity.Label = "Management zone " + (i + 1).ToString();
+                var zone = demarcation_list[i];
+                zone.Top = newtop;
+                newtop = zone.Bottom + 10;
+                zone.Label = "Management zone " + (i + 1).ToString();
+
             }
             ResetDividers();
         }
