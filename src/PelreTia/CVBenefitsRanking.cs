@@ -140,8 +140,8 @@ namespace PelreTia
         {
             // This requires the control to sit on a Form whose MdiParent is a MainForm. Anywhere
             // else, the cast fails or the parent reference is null.
-            MainForm pcom = ((MainForm)((Form)this.Parent).MdiParent);
-            return pcom.frmConservationValues.GetConservationValues().Count;
+            MainForm mainForm = (MainForm)((Form)this.Parent).MdiParent;
+            return mainForm.frmConservationValues.GetConservationValues().Count;
         }
 
         private int GetRowAverage(int row_number, int column_count)
@@ -387,33 +387,28 @@ namespace PelreTia
             {
                 return 0;
             }
-            decimal f = (decimal)numerator;
-            decimal b = (decimal)denominator;
-            decimal c = f / b;
             // Halves round to even here too. For example, 5/2 = 2.5 gives 2 and 7/2 = 3.5 gives 4.
-            int c_i = (int)Math.Round(c, 0);
-            return c_i;
+            return (int)Math.Round((decimal)numerator / denominator, 0);
         }
 
         public List<bool> GetActiveColumns()
         {
-            bool[] nas = new bool[12];
-            for (int col = 0; col < 12; col++)
+            bool[] not_applicable = new bool[max_cols];
+            for (int col = 0; col < max_cols; col++)
             {
-                for (int n = 0; n < 11; n++)
+                for (int n = 0; n < max_rows; n++)
                 {
-                    if (!nas[col])
+                    if (!not_applicable[col])
                     {
                         int n_show = n + 1;
                         int c_show = col + 1;
                         String combo_name = "score" + n_show.ToString() + "_" + c_show.ToString();
                         ComboBox c = GetComboBox(combo_name);
-                        bool na = NoComboScore(c);
-                        nas[col] = na;
+                        not_applicable[col] = NoComboScore(c);
                     }
                 }
             }
-            return new List<bool>(nas);
+            return new List<bool>(not_applicable);
         }
         #endregion
         
@@ -672,8 +667,8 @@ namespace PelreTia
 
         private void lblScore1_Click(object sender, EventArgs e)
         {
-            MainForm pcom = ((MainForm)((Form)this.Parent).MdiParent);
             int column_count = _active_columns;
+
             // This shows the first row's average over the active columns, or 999 when none of its
             // cells is scored.
             MessageBox.Show(this.GetRowAverage(0, column_count).ToString());

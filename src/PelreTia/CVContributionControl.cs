@@ -91,39 +91,39 @@ namespace PelreTia {
 		public void AppendReport(CysazoReportBuilder bld) {
 			// The number of headers must match the cells in the first row: four normally, three
 			// for infrastructure, where the attribute cell is dropped.
-			Label[] ch = new Label[]{lblCVTitle,lblAttributeTitle,label3,label4};
+			Label[] headers = new Label[]{lblCVTitle,lblAttributeTitle,label3,label4};
 			if (IsInfrastructure) {
-				ch = new Label[]{lblCVTitle,label3,label4};
+				headers = new Label[]{lblCVTitle,label3,label4};
 			}
-			System.Collections.Generic.List<System.Collections.Generic.List<CTCell>> rowslists =
+			System.Collections.Generic.List<System.Collections.Generic.List<CTCell>> rows =
 				new System.Collections.Generic.List<System.Collections.Generic.List<CTCell>>();
-			System.Collections.Generic.List<CTCell> li1 = new System.Collections.Generic.List<CTCell>();
-			System.Collections.Generic.List<CTCell> li2 = new System.Collections.Generic.List<CTCell>();
-			System.Collections.Generic.List<CTCell> li3 = new System.Collections.Generic.List<CTCell>();
-			CTCell cn = new CTCell(lblCVName.Text);
-			CTCell ca = new CTCell(lblCVAttributes.Text);
+			System.Collections.Generic.List<CTCell> row1 = new System.Collections.Generic.List<CTCell>();
+			System.Collections.Generic.List<CTCell> row2 = new System.Collections.Generic.List<CTCell>();
+			System.Collections.Generic.List<CTCell> row3 = new System.Collections.Generic.List<CTCell>();
+			CTCell name_cell = new CTCell(lblCVName.Text);
+			CTCell attribute_cell = new CTCell(lblCVAttributes.Text);
 			if (IsInfrastructure) {
-				cn = new CTCell(txtInfrastuctureDescription);
+				name_cell = new CTCell(txtInfrastuctureDescription);
 			}
-			cn.Style = "width: 150px; max-width: 150px;";
+			name_cell.Style = "width: 150px; max-width: 150px;";
 			// The name and attribute cells span all three rows, so the second and third rows hold
 			// only the for-whom and pathway cells.
-			cn.Rows=3;
-			ca.Rows =3;
-			li1.Add(cn);
+			name_cell.Rows=3;
+			attribute_cell.Rows =3;
+			row1.Add(name_cell);
 			if (!IsInfrastructure) {
-				li1.Add(ca);
+				row1.Add(attribute_cell);
 			}
-			li1.Add(new CTCell(txtContributionsForWhom1));
-			li1.Add(new CTCell(txtContributionPathways));
-			li2.Add(new CTCell(txtContributionsForWhom2));
-			li2.Add(new CTCell(txtContributionPathways2));
-			li3.Add(new CTCell(txtContributionsForWhom3));
-			li3.Add(new CTCell(txtContributionPathways3));
-			rowslists.Add(li1);
-			rowslists.Add(li2);
-			rowslists.Add(li3);
-			bld.AddBasicTable(ch,rowslists);
+			row1.Add(new CTCell(txtContributionsForWhom1));
+			row1.Add(new CTCell(txtContributionPathways));
+			row2.Add(new CTCell(txtContributionsForWhom2));
+			row2.Add(new CTCell(txtContributionPathways2));
+			row3.Add(new CTCell(txtContributionsForWhom3));
+			row3.Add(new CTCell(txtContributionPathways3));
+			rows.Add(row1);
+			rows.Add(row2);
+			rows.Add(row3);
+			bld.AddBasicTable(headers,rows);
 		
 		}
 

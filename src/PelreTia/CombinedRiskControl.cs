@@ -163,8 +163,8 @@ namespace PelreTia
 
 		private void SetTitle()
 		{
-			Cysazo.HazardControl hcontrol = _parent;
-			lblHazardName.Text = hcontrol.GetReferenceTitle();
+			lblHazardName.Text = _parent.GetReferenceTitle();
+
 		}
 		
 		public void HazardParentChanged(object source, EventArgs e)

@@ -1269,7 +1269,7 @@ namespace PelreTia
 			this.labelExistAltResponse1.Name = "labelExistAltResponse1";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse1, resources.GetString("labelExistAltResponse1.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse1, resources.GetString("labelExistAltResponse1.ToolTip1"));
-			this.labelExistAltResponse1.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse1.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse2
 			// 
@@ -1277,7 +1277,7 @@ namespace PelreTia
 			this.labelExistAltResponse2.Name = "labelExistAltResponse2";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse2, resources.GetString("labelExistAltResponse2.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse2, resources.GetString("labelExistAltResponse2.ToolTip1"));
-			this.labelExistAltResponse2.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse2.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse3
 			// 
@@ -1285,7 +1285,7 @@ namespace PelreTia
 			this.labelExistAltResponse3.Name = "labelExistAltResponse3";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse3, resources.GetString("labelExistAltResponse3.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse3, resources.GetString("labelExistAltResponse3.ToolTip1"));
-			this.labelExistAltResponse3.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse3.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse4
 			// 
@@ -1293,7 +1293,7 @@ namespace PelreTia
 			this.labelExistAltResponse4.Name = "labelExistAltResponse4";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse4, resources.GetString("labelExistAltResponse4.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse4, resources.GetString("labelExistAltResponse4.ToolTip1"));
-			this.labelExistAltResponse4.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse4.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse5
 			// 
@@ -1301,7 +1301,7 @@ namespace PelreTia
 			this.labelExistAltResponse5.Name = "labelExistAltResponse5";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse5, resources.GetString("labelExistAltResponse5.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse5, resources.GetString("labelExistAltResponse5.ToolTip1"));
-			this.labelExistAltResponse5.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse5.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse6
 			// 
@@ -1309,7 +1309,7 @@ namespace PelreTia
 			this.labelExistAltResponse6.Name = "labelExistAltResponse6";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse6, resources.GetString("labelExistAltResponse6.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse6, resources.GetString("labelExistAltResponse6.ToolTip1"));
-			this.labelExistAltResponse6.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse6.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse7
 			// 
@@ -1317,7 +1317,7 @@ namespace PelreTia
 			this.labelExistAltResponse7.Name = "labelExistAltResponse7";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse7, resources.GetString("labelExistAltResponse7.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse7, resources.GetString("labelExistAltResponse7.ToolTip1"));
-			this.labelExistAltResponse7.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse7.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse8
 			// 
@@ -1325,7 +1325,7 @@ namespace PelreTia
 			this.labelExistAltResponse8.Name = "labelExistAltResponse8";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse8, resources.GetString("labelExistAltResponse8.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse8, resources.GetString("labelExistAltResponse8.ToolTip1"));
-			this.labelExistAltResponse8.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse8.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse9
 			// 
@@ -1333,7 +1333,7 @@ namespace PelreTia
 			this.labelExistAltResponse9.Name = "labelExistAltResponse9";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse9, resources.GetString("labelExistAltResponse9.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse9, resources.GetString("labelExistAltResponse9.ToolTip1"));
-			this.labelExistAltResponse9.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse9.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse10
 			// 
@@ -1341,7 +1341,7 @@ namespace PelreTia
 			this.labelExistAltResponse10.Name = "labelExistAltResponse10";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse10, resources.GetString("labelExistAltResponse10.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse10, resources.GetString("labelExistAltResponse10.ToolTip1"));
-			this.labelExistAltResponse10.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse10.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse11
 			// 
@@ -1349,7 +1349,7 @@ namespace PelreTia
 			this.labelExistAltResponse11.Name = "labelExistAltResponse11";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse11, resources.GetString("labelExistAltResponse11.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse11, resources.GetString("labelExistAltResponse11.ToolTip1"));
-			this.labelExistAltResponse11.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse11.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse12
 			// 
@@ -1357,7 +1357,7 @@ namespace PelreTia
 			this.labelExistAltResponse12.Name = "labelExistAltResponse12";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse12, resources.GetString("labelExistAltResponse12.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse12, resources.GetString("labelExistAltResponse12.ToolTip1"));
-			this.labelExistAltResponse12.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse12.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse13
 			// 
@@ -1365,7 +1365,7 @@ namespace PelreTia
 			this.labelExistAltResponse13.Name = "labelExistAltResponse13";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse13, resources.GetString("labelExistAltResponse13.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse13, resources.GetString("labelExistAltResponse13.ToolTip1"));
-			this.labelExistAltResponse13.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse13.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse14
 			// 
@@ -1373,7 +1373,7 @@ namespace PelreTia
 			this.labelExistAltResponse14.Name = "labelExistAltResponse14";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse14, resources.GetString("labelExistAltResponse14.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse14, resources.GetString("labelExistAltResponse14.ToolTip1"));
-			this.labelExistAltResponse14.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse14.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse15
 			// 
@@ -1381,7 +1381,7 @@ namespace PelreTia
 			this.labelExistAltResponse15.Name = "labelExistAltResponse15";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse15, resources.GetString("labelExistAltResponse15.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse15, resources.GetString("labelExistAltResponse15.ToolTip1"));
-			this.labelExistAltResponse15.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse15.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// labelExistAltResponse16
 			// 
@@ -1389,7 +1389,7 @@ namespace PelreTia
 			this.labelExistAltResponse16.Name = "labelExistAltResponse16";
 			this.toolTip1.SetToolTip(this.labelExistAltResponse16, resources.GetString("labelExistAltResponse16.ToolTip"));
 			this.toolTip2.SetToolTip(this.labelExistAltResponse16, resources.GetString("labelExistAltResponse16.ToolTip1"));
-			this.labelExistAltResponse16.Click += new System.EventHandler(this.label1_Click);
+			this.labelExistAltResponse16.Click += new System.EventHandler(this.labelExistAltResponse_Click);
 			// 
 			// lblExistAltResponseTitle
 			// 

@@ -25,8 +25,7 @@ namespace PelreTia
 
 		public void SetTitle()
 		{
-			var title = _parent.GetReferenceTitle();
-			this.lblHazardName.Text = title;
+			this.lblHazardName.Text = _parent.GetReferenceTitle();
 		}
 
 		public void SetParent(HazardControl hc)
@@ -42,7 +41,7 @@ namespace PelreTia
 			SetTitle();
 		}
 
-		#region Checklistbox southwind
+		#region Rows and checklist boxes
 
 		#region loop routines
 
@@ -61,13 +60,12 @@ namespace PelreTia
 
 		public void RefreshRows(int count)
 		{
-			var controls = new List<List<object>>();
 			string[] names = { "lblCombinedImpacts", "labelExistAltResponse", "COReduce", "RR", "txtNotes" };
 
 			//determine current y
 			int Y = 0;
 			// Packing starts at the designer position of row 1's impact label.
-			int y = ((Label)GetControl("lblCombinedImpacts", 1)).Top;
+			int y = GetControl("lblCombinedImpacts", 1).Top;
 
 			for (int index = 0; index < 16; index++)
 			{
@@ -77,9 +75,8 @@ namespace PelreTia
 				var row = index + 1;
 				// Rows need more than one visible character, so a row whose impact was written as
 				// the single "-" placeholder stays hidden.
-				var row_has_combined_impact = ((Label)GetControl("lblCombinedImpacts", row)).Text.Trim().Length > 1;
+				var row_has_combined_impact = GetControl("lblCombinedImpacts", row).Text.Trim().Length > 1;
 
-				var list = new List<object>();
 				var show_row = row_in_count & row_has_combined_impact;
 
 				//loop through name/id pairs, adjust the y position, visibility
@@ -180,7 +177,7 @@ namespace PelreTia
 
 		#endregion refresh methods
 
-		#endregion Checklistbox southwind
+		#endregion Rows and checklist boxes
 
 		public void ParentRemoved(object source, System.EventArgs e)
 		{
@@ -237,9 +234,8 @@ namespace PelreTia
 			for (int i = 0; i < 16; i++)
 			{
 			    var index = i + 1;  //because contro lnames s/ be 1 indexed
-                var valid = ((Label)GetControl("lblCombinedImpacts", index)).Text.Trim().Length > 1;
+                var valid = GetControl("lblCombinedImpacts", index).Text.Trim().Length > 1;
 				var list = new List<object>();
-		        var concat = string.Empty;
 
                 //loop through ids
 		        if (valid) 
@@ -247,7 +243,6 @@ namespace PelreTia
 				{
 					var c = GetControl(name, index);
 					list.Add(c);
-					concat += c.Text;
 				}
 
 				//add all or add empty
@@ -292,7 +287,8 @@ namespace PelreTia
 
 		#endregion
 
-		private void label1_Click(object sender, System.EventArgs e)
+		private void labelExistAltResponse_Click(object sender, System.EventArgs e)
+
 		{
 
 		}

@@ -1,6 +1,4 @@
 using Cysazo;
-using System;
-using System.Collections.Generic;
 
 namespace PelreTia
 {
@@ -169,7 +167,7 @@ namespace PelreTia
             AddLine(String.Format("<h4>{0}</h4>", l.Text.Trim()));
             // A blank or whitespace-only combo gives the placeholder. Newlines become line breaks,
             // so a multi-line entry keeps its layout.
-            string txt = t.Text.ToString();
+            string txt = t.Text;
             if (txt.Trim().Length == 0)
             {
                 txt = noInformationText();
@@ -188,7 +186,7 @@ namespace PelreTia
             if (inline)
             {
                 string labelText = String.Format("<b>{0}</b>", l.Text.Trim());
-                string txt = t.Text.ToString();
+                string txt = t.Text;
 
                 if (txt.Trim().Length == 0)
                 {
@@ -207,7 +205,7 @@ namespace PelreTia
         public void AddTextBlock(Label l, Label t)
         {
             AddLine(String.Format("<h4>{0}</h4>", l.Text.Trim()));
-            string txt = t.Text.ToString();
+            string txt = t.Text;
             if (txt.Trim().Length == 0)
             {
                 txt = noInformationText();
@@ -251,7 +249,7 @@ namespace PelreTia
         public void AddTextBlock(Label l, TextBox t)
         {
             AddLine(String.Format("<h4>{0}</h4>", l.Text.Trim()));
-            string txt = t.Text.ToString();
+            string txt = t.Text;
             if (txt.Trim().Length == 0)
             {
                 txt = noInformationText();
@@ -293,11 +291,11 @@ namespace PelreTia
         {
             AddLine(String.Format("<h4>{0}</h4>", l.Text.Trim()));
             string txt = "";
-            foreach (CheckBox tb in boxes)
+            foreach (CheckBox box in boxes)
             {
-                if (tb.Checked)
+                if (box.Checked)
                 {
-                    txt += "<li>" + tb.Text + "</li>";
+                    txt += "<li>" + box.Text + "</li>";
                 }
             }
             if (txt.Length > 0)
@@ -321,7 +319,7 @@ namespace PelreTia
             _bld.Append("<tr class='header'>");
             foreach (Label l in labels)
             {
-                _bld.Append("<td>" + l.Text.ToString() + "</td>");
+                _bld.Append("<td>" + l.Text + "</td>");
             }
             _bld.Append("</tr>");
             foreach (List<CTCell> row in cells)
@@ -403,7 +401,7 @@ namespace PelreTia
                     string style = styles[i].Replace("'", "");
                     styleAdd = " style='" + style + "' ";
                 }
-                _bld.Append("<td" + styleAdd + ">" + l.Text.ToString() + "</td>");
+                _bld.Append("<td" + styleAdd + ">" + l.Text + "</td>");
                 i++;
             }
             _bld.Append("</tr>\n");
@@ -412,7 +410,6 @@ namespace PelreTia
                 // i restarts per row, so styles line up by column position.
                 i = 0;
                 _bld.Append("<tr>");
-                i = 0;
                 foreach (Object o in row)
                 {
                     string txt = "";
@@ -507,24 +504,24 @@ namespace PelreTia
         /// </summary>
         public void AddPATable(Label[] labels, TextBox[] boxes)
         {
-            string h = "";
-            string r = "";
+            string header = "";
+            string values = "";
             for (int i = 0; i < labels.Length; i++)
             {
-                h += String.Format("<td class='pa-col'>{0}</td>", labels[i].Text);
-                string r2 = boxes[i].Text.Trim();
-                if (r2.Length == 0)
+                header += String.Format("<td class='pa-col'>{0}</td>", labels[i].Text);
+                string value = boxes[i].Text.Trim();
+                if (value.Length == 0)
                 {
-                    r2 = "-";
+                    value = "-";
                 }
-                r2 = r2.Replace("\n", "<br />");
-                r += String.Format("<td class='pa-col'>{0}</td>", r2);
+                value = value.Replace("\n", "<br />");
+                values += String.Format("<td class='pa-col'>{0}</td>", value);
             }
-            h = "<tr class='header pa-header'>" + h + "</tr>";
-            r = "<tr>" + r + "</tr>";
+            header = "<tr class='header pa-header'>" + header + "</tr>";
+            values = "<tr>" + values + "</tr>";
             _bld.Append("<table cellpadding='0' cellspacing='0'>");
-            _bld.Append(h);
-            _bld.Append(r);
+            _bld.Append(header);
+            _bld.Append(values);
             _bld.Append("</table>");
         }
 
@@ -533,8 +530,8 @@ namespace PelreTia
         /// </summary>
         public string GetHTML()
         {
-            string s = _header + "<body>" + _bld.ToString() + "</body></html>";
-            return s;
+            return _header + "<body>" + _bld.ToString() + "</body></html>";
+
         }
 
         public override string ToString()

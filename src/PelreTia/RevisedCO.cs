@@ -85,18 +85,19 @@ namespace PelreTia
         {
             Label spacer = new Label();
             List<List<Object>> rows = new List<List<object>>();
-            List<Object> items = new List<object>();
-            List<Object> subitems = new List<object>();
-            List<Object> subitems3 = new List<object>();
-            List<Object> subitems4 = new List<object>();
-            items.AddRange(new Object[] { txtCV1, txtSub1 });
-            subitems.AddRange(new Object[] { spacer, txtSub2 });
-            subitems3.AddRange(new Object[] { spacer, txtSub3 });
-            subitems4.AddRange(new Object[] { spacer, txtSub4 });
-            rows.Add(items);
-            rows.Add(subitems);
-            rows.Add(subitems3);
-            rows.Add(subitems4);
+            List<Object> row1 = new List<object>();
+            List<Object> row2 = new List<object>();
+            List<Object> row3 = new List<object>();
+            List<Object> row4 = new List<object>();
+            row1.AddRange(new Object[] { txtCV1, txtSub1 });
+            row2.AddRange(new Object[] { spacer, txtSub2 });
+            row3.AddRange(new Object[] { spacer, txtSub3 });
+            row4.AddRange(new Object[] { spacer, txtSub4 });
+            rows.Add(row1);
+            rows.Add(row2);
+            rows.Add(row3);
+            rows.Add(row4);
+
             bld.AddControlTable(captions, rows);
         }
 

@@ -84,12 +84,10 @@ namespace PelreTia
             if( cname.Trim().Length == 0 )
                     cname = "-";
 
-            // Create the combined impact labels
-            string rrname = "[combined impacts]";
-
             //set the display text
             lblConservationObject.Text = cname;
-            lblCombinedImpacts.Text = rrname;
+            lblCombinedImpacts.Text = "[combined impacts]";
+
         }
 
         /// <summary>
@@ -113,12 +111,11 @@ namespace PelreTia
 
         private List<int> GetSelectedIndexes()
         {
-            CheckedListBox chkBox = chkRRCategories;
             List<int> indexList = new List<int>();
             // These positions only mean anything while the order of the items stays the same.
-            for (int i = 0; i < chkBox.Items.Count; i++)
+            for (int i = 0; i < chkRRCategories.Items.Count; i++)
             {
-                if (chkBox.GetItemChecked(i))
+                if (chkRRCategories.GetItemChecked(i))
                     indexList.Add(i);
             }
             return indexList;
