@@ -72,7 +72,7 @@ namespace Quarevel
 			resources.ApplyResources( this.lblObjective, "lblObjective" );
 			this.lblObjective.Name = "lblObjective";
 			this.toolTip1.SetToolTip( this.lblObjective, resources.GetString( "lblObjective.ToolTip" ) );
-			this.lblObjective.Click += new System.EventHandler( this.lblDescriptionCaption_Click );
+			this.lblObjective.Click += new System.EventHandler( this.lblObjective_Click );
 			// 
 			// shapeContainer1
 			// 

@@ -176,7 +176,7 @@ namespace Quarevel
 
 
 
-		private void lblDescriptionCaption_Click(object sender, EventArgs e)
+		private void lblObjective_Click(object sender, EventArgs e)
 		{
 		}
 

@@ -201,7 +201,7 @@ namespace Quarevel {
 
 		public void MakeRevisionRow() {
 			// Parent must be null or a Form, or this cast throws.
-			if (Localizer.GetCurrentLanguage((Form)(object)Parent) == LanguageEnum.English) {
+			if (Localizer.GetCurrentLanguage((Form)Parent) == LanguageEnum.English) {
 				ResourceName = "REVISED ACTIVITIES";
 			}
 			else {
