@@ -28,7 +28,7 @@ namespace Cysazo.Tests
             Assert.True(b.Top > a.Bottom);
 
             int top = b.Top;
-            Ui.Raise(b, "CloseHazard_Click");
+            Ui.Raise(b, "CloseButton_Click");
             Assert.Equal(new[] { a, c }, mf.frmConservationValues.GetConservationValues());
             Assert.Equal("2.", c.NumberCaption);
             Assert.Equal(top, c.Top);
@@ -59,7 +59,7 @@ namespace Cysazo.Tests
             Assert.Equal("Protección costera", rr.chkRRCategories.Items[1]);
             Assert.Equal(new[] { 1 }, rr.chkRRCategories.CheckedIndices.Cast<int>());
 
-            Ui.Raise(cv, "CloseHazard_Click");
+            Ui.Raise(cv, "CloseButton_Click");
             Assert.Empty(step.Controls.OfType<RevisedCO>());
             Assert.Empty(step.Controls.OfType<RiskReductionControl>());
             mf.Close();

@@ -95,7 +95,7 @@ namespace Cysazo.Tests
             Assert.Equal(new[] { "", "Water trucks" }, responses.GetResponses());
 
             var mangroves = mf.frmConservationValues.GetConservationValues()[0];
-            Ui.Raise(mangroves, "CloseHazard_Click");
+            Ui.Raise(mangroves, "CloseButton_Click");
             mf.ShowStep(mf.frmHazards);
             mf.ShowStep(mf.frmExistingResponses);
             Assert.Equal(new[] { "Water trucks" }, responses.GetResponses());

@@ -35,7 +35,7 @@ namespace Cysazo.Tests
             mf.ShowStep(mf.frmLivelihoodResources);
             var list = mf.frmLivelihoodResources.GetResources();
             var timber = list[1];
-            Ui.Raise(timber, "CloseHazard_Click");
+            Ui.Raise(timber, "CloseButton_Click");
             Assert.Equal(new[] { "Fish", "Tourism" }, mf.frmLivelihoodResources.GetResourceNames());
             Assert.Equal("2.", list[1].NumberCaption);
             Assert.Equal(timber.Top, list[1].Top);
@@ -63,7 +63,7 @@ namespace Cysazo.Tests
             categories.SetItemChecked(2, true);
             Assert.Equal(new[] { "Food", "Income" }, step.GetSelectedCategories(1));
 
-            Ui.Raise(mangroves, "CloseHazard_Click");
+            Ui.Raise(mangroves, "CloseButton_Click");
             Assert.Equal("Reef", panels.Single().lblCVName.Text);
             Assert.Equal(new[] { "Food", "Income" }, step.GetSelectedCategories(0));
             mf.Close();

@@ -110,7 +110,7 @@ namespace Cysazo.Tests
 
             mf.frmConservationValues.GetConservationValues()[1].ResourceName = "Coral reef";
             Assert.Equal("Coral reef", reef.ResourceName);
-            Ui.Raise(mf.frmConservationValues.GetConservationValues()[1], "CloseHazard_Click");
+            Ui.Raise(mf.frmConservationValues.GetConservationValues()[1], "CloseButton_Click");
             Assert.Single(step.GetActivityRows());
             Assert.DoesNotContain(reef, step.Controls.Cast<Control>());
             mf.ShowStep(mf.frmPlanningFramework);
