@@ -209,7 +209,7 @@ namespace Cysazo
         public void RemoveToolTip()
         {
             // This clears every tip set on toolTip1, including the help icons. The separate
-            // close-button tooltip closeToolTip is not affected.
+            // closeToolTip on the close button is not affected.
             toolTip1.RemoveAll();
         }
 

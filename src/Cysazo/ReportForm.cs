@@ -1199,17 +1199,17 @@ namespace Cysazo
 				return bld.GetHTML();
 			}
 
-			StringBuilder cbld = new StringBuilder();
-			cbld.Append("<html>");
-			AppendHeadSection(cbld);
-			cbld.Append("<body>");
-			cbld.Append("<h2>" + title + "</h2>");
+			StringBuilder page = new StringBuilder();
+			page.Append("<html>");
+			AppendHeadSection(page);
+			page.Append("<body>");
+			page.Append("<h2>" + title + "</h2>");
 
-			cbld.Append(GetReportBody());
+			page.Append(GetReportBody());
 
-			cbld.Append("</body>");
-			cbld.Append("</html>");
-			return cbld.ToString();
+			page.Append("</body>");
+			page.Append("</html>");
+			return page.ToString();
 		}
 
 		private void ReportForm_Resize(object sender, EventArgs e)

@@ -63,7 +63,7 @@ namespace PelreTia
 			string[] names = { "lblCombinedImpacts", "labelExistAltResponse", "COReduce", "RR", "txtNotes" };
 
 			//determine current y
-			int Y = 0;
+			int bottom = 0;
 			// Packing starts at the designer position of row 1's impact label.
 			int y = GetControl("lblCombinedImpacts", 1).Top;
 
@@ -89,7 +89,7 @@ namespace PelreTia
 						// Shown rows are packed upward: hidden rows do not advance y. A row
 						// spanning 40 to 100 puts the next row at 105.
 						c.Top = y;
-						Y = c.Bottom;
+						bottom = c.Bottom;
 					}
 					c.Visible = show_row;
 				}
@@ -97,12 +97,12 @@ namespace PelreTia
 				//extra space before the next row
 				if (show_row)
 				{
-					y = Y + 5;
+					y = bottom + 5;
 				}
 			}
 
 			//adjust our height
-			this.Height = Y + 20;
+			this.Height = bottom + 20;
 		}
 
 		public void RefreshCombinedRiskInfo(CombinedRiskControl c, ExistingResponseControl e)
