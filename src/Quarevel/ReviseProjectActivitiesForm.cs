@@ -355,7 +355,7 @@ namespace Quarevel
 
         for (int n = 0; n < list_ai.Count; n++)
         {
-            if (list_ai[n].Risky == true)
+            if (list_ai[n].Risky)
             {
                 // n is the position in the relevant-implication list, which is the caption index
                 // the title bar uses.
