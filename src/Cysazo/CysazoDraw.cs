@@ -37,7 +37,6 @@ namespace Cysazo
             // A bar across the top from x=5, then a stem down to y=25. The triangle starts there
             // to form the arrowhead.
             g.FillRectangle(b, new Rectangle(5, 10, pictureBox.Width - 5, 6));        
-
             g.FillRectangle(b, new Rectangle(5, 10, 6, 15));
             g.FillPolygon(b, GetTrianglePoints(5, 10, 8, 15));
             b.Dispose();

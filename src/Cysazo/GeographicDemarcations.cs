@@ -119,7 +119,6 @@ namespace Cysazo
                 zone.Top = newtop;
                 newtop = zone.Bottom + 10;
                 zone.Label = "Management zone " + (i + 1).ToString();
-
             }
             ResetDividers();
         }

@@ -1231,7 +1231,6 @@ namespace Cysazo
 			string reportname = comboReport.SelectedItem.ToString();
 			string output = GetReport(reportname);
 
-
 			webBrowser1.Visible = true;
 			// OpenNew(true) discards the previous page and replaces its history entry, so each
 			// report is written into a fresh document.

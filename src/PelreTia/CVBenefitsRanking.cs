@@ -668,7 +668,6 @@ namespace PelreTia
         private void lblScore1_Click(object sender, EventArgs e)
         {
             int column_count = _active_columns;
-
             // This shows the first row's average over the active columns, or 999 when none of its
             // cells is scored.
             MessageBox.Show(this.GetRowAverage(0, column_count).ToString());

@@ -164,7 +164,6 @@ namespace PelreTia
 		private void SetTitle()
 		{
 			lblHazardName.Text = _parent.GetReferenceTitle();
-
 		}
 		
 		public void HazardParentChanged(object source, EventArgs e)

@@ -288,7 +288,6 @@ namespace PelreTia
 		#endregion
 
 		private void labelExistAltResponse_Click(object sender, System.EventArgs e)
-
 		{
 
 		}

@@ -531,7 +531,6 @@ namespace PelreTia
         public string GetHTML()
         {
             return _header + "<body>" + _bld.ToString() + "</body></html>";
-
         }
 
         public override string ToString()

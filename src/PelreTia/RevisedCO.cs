@@ -97,7 +97,6 @@ namespace PelreTia
             rows.Add(row2);
             rows.Add(row3);
             rows.Add(row4);
-
             bld.AddControlTable(captions, rows);
         }
 

@@ -87,7 +87,6 @@ namespace PelreTia
             //set the display text
             lblConservationObject.Text = cname;
             lblCombinedImpacts.Text = "[combined impacts]";
-
         }
 
         /// <summary>

@@ -282,7 +282,6 @@ namespace Quarevel
                 }
             }
             return count;
-
         }
 
         private void SetVisibleControls()
