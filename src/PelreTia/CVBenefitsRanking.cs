@@ -422,7 +422,6 @@ namespace PelreTia
             for (int i = 0; i < this.max_rows; i++)
             {
                 bool visible = (i < cv_list.Length);
-                int total = 0;
                 int n = i + 1;
                 Label l = this.GetLabel("lblCV" + n);
                 l.Visible = visible;
@@ -457,12 +456,6 @@ namespace PelreTia
                     // hidden.
                     c.Top = l.Top;
                     c.Visible = combo_visible;
-                    // score
-                    if (combo_visible)
-                    {
-                        int score = GetScore(c);
-                        total += score;
-                    }
                     // position
                     if (combo_visible)
                     {

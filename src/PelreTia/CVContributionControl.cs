@@ -26,7 +26,6 @@ namespace PelreTia {
 		/// </summary>
 		public void RefreshParentDetails() {
 			string s = "";
-			string a = "";
 			if (IsInfrastructure) {
 				if (Cysazo.Localizer.GetCurrentLanguage(
 					this.ParentForm)==Cysazo.LanguageEnum.English) {
@@ -40,10 +39,8 @@ namespace PelreTia {
 			if (_parent==null) {
 				return;
 			}
-			s = _parent.ReferenceName;
-			a = _parent.AttributeReferenceName;
-			lblCVName.Text = s;
-			lblCVAttributes.Text = a;
+			lblCVName.Text = _parent.ReferenceName;
+			lblCVAttributes.Text = _parent.AttributeReferenceName;
 			// The parent values above overwrite the name label, so infrastructure must clear it
 			// again after they are copied.
 			if (IsInfrastructure) {
